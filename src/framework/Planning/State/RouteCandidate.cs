@@ -1,6 +1,5 @@
 using System;
 using System.Runtime.CompilerServices;
-using com.draravan.jopt.member.bucket.node;
 using com.draravan.jopt.member.unit;
 using com.draravan.jopt.member.unit.nodeedge;
 using com.draravan.jopt.member.unit.resource;

@@ -2,8 +2,6 @@ using System;
 using System.Runtime.CompilerServices;
 using com.draravan.jopt.framework.Planning.State.Resources;
 using com.draravan.jopt.framework.Planning.Grouping;
-using com.draravan.jopt.member.bucket.types;
-using com.draravan.jopt.member.route.pool.iterator;
 using com.draravan.jopt.member.unit;
 using com.draravan.jopt.member.unit.resource;
 using com.draravan.jopt.revision.algorithm.Selection.Connection;

@@ -1,6 +1,5 @@
 using System.Runtime.CompilerServices;
 using IKVM.Attributes;
-using IKVM.Runtime;
 using java.time;
 using javax.measure;
 using javax.measure.quantity;

@@ -3,7 +3,6 @@ using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 using com.draravan.jopt.member.unit.nodeedge.connector;
 using IKVM.Attributes;
-using IKVM.Runtime;
 using java.lang;
 using java.time;
 using java.util;

@@ -8,7 +8,6 @@ using com.draravan.jopt.member.unit.nodeedge.externalprovider.separatedprovider;
 using com.draravan.jopt.member.unit.resource;
 using com.google.common.collect;
 using IKVM.Attributes;
-using IKVM.Runtime;
 using java.io;
 using java.lang;
 using java.util;

@@ -1,5 +1,4 @@
 using IKVM.Attributes;
-using IKVM.Runtime;
 using java.util.concurrent;
 using System.Runtime.CompilerServices;
 using com.fasterxml.jackson.annotation;

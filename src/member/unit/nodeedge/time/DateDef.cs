@@ -2,7 +2,6 @@ using System;
 using System.Runtime.CompilerServices;
 using com.fasterxml.jackson.annotation;
 using IKVM.Attributes;
-using IKVM.Runtime;
 using java.time;
 
 

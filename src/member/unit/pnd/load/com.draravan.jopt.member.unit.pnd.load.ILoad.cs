@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 using IKVM.Attributes;
-using IKVM.Runtime;
 
 namespace com.draravan.jopt.member.unit.pnd.load
 {

@@ -1,11 +1,9 @@
 using System;
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
-using com.draravan.jopt.member.unit.pnd.depot.node.simple;
 using com.draravan.jopt.member.unit.pnd.load;
 using com.fasterxml.jackson.annotation;
 using IKVM.Attributes;
-using IKVM.Runtime;
 using io.swagger.v3.oas.annotations.media;
 using java.util;
 

@@ -3,12 +3,10 @@ using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 using com.draravan.jopt.member.bucket.route;
 using com.draravan.jopt.member.unit.pnd.capacity;
-using com.draravan.jopt.member.unit.pnd.capacity.simple;
 using com.draravan.jopt.member.unit.pnd.depot.node;
 using com.draravan.jopt.member.unit.pnd.loadexchange;
 using com.fasterxml.jackson.annotation;
 using IKVM.Attributes;
-using IKVM.Runtime;
 using io.swagger.v3.oas.annotations.media;
 using java.util;
 

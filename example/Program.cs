@@ -1,0 +1,59 @@
+using System;
+using System.Collections.Generic;
+using com.draravan.jopt.framework.Planning.Grouping;
+using com.draravan.jopt.framework.Planning.State;
+using com.draravan.jopt.framework.Planning.State.Resources;
+using com.draravan.jopt.member.unit;
+using com.draravan.jopt.member.unit.nodeedge;
+
+namespace Example
+{
+    /// <summary>The example's own elements: the library's caller hands elements in.</summary>
+    internal sealed class Stop : java.lang.Object, IOptimizationElement
+    {
+        private readonly string id;
+
+        internal Stop(string id)
+        {
+            this.id = id;
+        }
+
+        public string getId() => id;
+    }
+
+    internal static class Program
+    {
+        private static void Main()
+        {
+            // Planning: a state with a tracked usage, four stops and their candidates.
+            var state = new RoutingState();
+            state.ApplyUsage(new CopyTracker(state, "plan"));
+            var candidates = new List<RouteCandidate>();
+            double[] distances = { 1200, 300, 4500, 800 };
+            double[] scores = { 2.5, -1, 0.5, 7 };
+            for (int i = 0; i < distances.Length; i++)
+            {
+                var stop = new Stop("stop-" + (i + 1));
+                state.AddElement(stop);
+                var candidate = new RouteCandidate(stop, new NodeEdgeConnector.EdgeMetrics { kij = distances[i], kik = 0.1 * i });
+                candidate.SetScore(scores[i]);
+                candidate.SetIndex(i);
+                state.CanAccept(candidate);
+                candidates.Add(candidate);
+            }
+            candidates.Sort((a, b) => RouteCandidate.ByDistance.compare(a, b));
+            Console.WriteLine("By distance: " + string.Join(", ", candidates.ConvertAll(c => c.GetElement().getId())));
+            candidates.Sort((a, b) => RouteCandidate.ByDelta.compare(a, b));
+            Console.WriteLine("By delta:    " + string.Join(", ", candidates.ConvertAll(c => c.GetElement().getId())));
+            Console.WriteLine("Lowest delta:\n" + candidates[0]);
+            Console.WriteLine("Assigned lowest delta: " + state.GetUsage().TryAssign(null, candidates[0]));
+
+            state.AssignGrouping(new RouteLimits(10, 12));
+            IPlanningState copy = state.Copy();
+            Console.WriteLine("State:" + state + ", total cost " + state.GetTotalCost());
+            Console.WriteLine("Copy usage: " + copy.GetUsage().GetLabel() + ", copy total cost " + copy.GetTotalCost());
+            state.Reset();
+            Console.WriteLine("After reset:" + state + ", assigned " + state.GetUsage().GetCount() + ", copy keeps " + copy.GetElements().size() + " elements");
+        }
+    }
+}

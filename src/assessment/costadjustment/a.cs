@@ -1,0 +1,9 @@
+namespace com.draravan.jopt.assessment.costadjustment
+{
+    /// <summary>
+    /// Contract only: the types that use it are declared, its members are not.
+    /// </summary>
+    public class a : java.lang.Object
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace com.draravan.jopt.framework.outcomewrapper
+{
+    /// <summary>
+    /// Contract only: the types that use it are declared, its members are not.
+    /// </summary>
+    public interface IOptimizationProgress
+    {
+    }
+}
