@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using com.draravan.jopt.config.types;
 using com.draravan.jopt.framework.Planning.Grouping;
 using com.draravan.jopt.framework.Planning.State;
 using com.draravan.jopt.framework.Planning.State.Resources;
@@ -25,6 +26,14 @@ namespace Example
     {
         private static void Main()
         {
+            // A node config: required values, a few optional ones, the rest defaulted.
+            Node node = Node.builder().id("stop-1").type(new NodeType()).visitDuration(java.time.Duration.ofMinutes(20))
+                .locationId("depot-7").addLoad(2, 1.5).priority(3).isWorkNode(false).build();
+            Console.WriteLine("Node " + node.id() + ": visit " + node.visitDuration() + ", location " + node.locationId() + ", load " + node.load()
+                + ", priority " + node.priority() + ", work node " + node.isWorkNode());
+            Console.WriteLine("  defaults: optimizable " + node.isOptimizable() + ", min visit " + node.minVisitDuration() + ", joint visit "
+                + node.jointVisitDuration() + ", colour " + node.nodeColor() + ", fix cost " + node.fixCost() + ", depot " + node.nodeDepot());
+
             // Planning: a state with a tracked usage, four stops and their candidates.
             var state = new RoutingState();
             state.ApplyUsage(new CopyTracker(state, "plan"));

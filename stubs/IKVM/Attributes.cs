@@ -13,40 +13,40 @@ namespace IKVM.Attributes
         Synthetic = 0x1000
     }
 
-    [AttributeUsage(AttributeTargets.All)]
+    [AttributeUsage(AttributeTargets.All, AllowMultiple = true)]
     public sealed class ModifiersAttribute : Attribute
     {
         public ModifiersAttribute(Modifiers modifiers) { }
     }
 
-    [AttributeUsage(AttributeTargets.All)]
+    [AttributeUsage(AttributeTargets.All, AllowMultiple = true)]
     public sealed class SourceFileAttribute : Attribute
     {
         public SourceFileAttribute(string file) { }
     }
 
-    [AttributeUsage(AttributeTargets.All)]
+    [AttributeUsage(AttributeTargets.All, AllowMultiple = true)]
     public sealed class SignatureAttribute : Attribute
     {
         public SignatureAttribute(string signature) { }
     }
 
-    [AttributeUsage(AttributeTargets.All)]
+    [AttributeUsage(AttributeTargets.All, AllowMultiple = true)]
     public sealed class ImplementsAttribute : Attribute
     {
         public ImplementsAttribute(string[] interfaces) { }
     }
 
-    [AttributeUsage(AttributeTargets.All)]
+    [AttributeUsage(AttributeTargets.All, AllowMultiple = true)]
     public sealed class ThrowsAttribute : Attribute
     {
         public ThrowsAttribute(params string[] classes) { }
     }
 
-    [AttributeUsage(AttributeTargets.All)]
+    [AttributeUsage(AttributeTargets.All, AllowMultiple = true)]
     public sealed class HideFromJavaAttribute : Attribute { }
 
-    [AttributeUsage(AttributeTargets.All)]
+    [AttributeUsage(AttributeTargets.All, AllowMultiple = true)]
     public sealed class ConstantPoolAttribute : Attribute
     {
         public ConstantPoolAttribute(object[] constantPool) { }

@@ -4,7 +4,7 @@ using System;
 
 namespace com.fasterxml.jackson.annotation
 {
-    [AttributeUsage(AttributeTargets.All)]
+    [AttributeUsage(AttributeTargets.All, AllowMultiple = true)]
     public sealed class JsonPropertyAttribute : Attribute
     {
         public JsonPropertyAttribute() { }
@@ -32,7 +32,7 @@ namespace com.fasterxml.jackson.annotation
         }
     }
 
-    [AttributeUsage(AttributeTargets.All)]
+    [AttributeUsage(AttributeTargets.All, AllowMultiple = true)]
     public sealed class JsonIncludeAttribute : Attribute
     {
         public JsonIncludeAttribute() { }
@@ -62,7 +62,7 @@ namespace com.fasterxml.jackson.annotation
         }
     }
 
-    [AttributeUsage(AttributeTargets.All)]
+    [AttributeUsage(AttributeTargets.All, AllowMultiple = true)]
     public sealed class JsonFormatAttribute : Attribute
     {
         public JsonFormatAttribute() { }
@@ -85,7 +85,7 @@ namespace com.fasterxml.jackson.annotation
         }
     }
 
-    [AttributeUsage(AttributeTargets.All)]
+    [AttributeUsage(AttributeTargets.All, AllowMultiple = true)]
     public sealed class JsonCreatorAttribute : Attribute
     {
         public JsonCreator.Mode.__Enum mode { get; set; }
@@ -104,7 +104,7 @@ namespace com.fasterxml.jackson.annotation
         }
     }
 
-    [AttributeUsage(AttributeTargets.All)]
+    [AttributeUsage(AttributeTargets.All, AllowMultiple = true)]
     public sealed class JsonAutoDetectAttribute : Attribute
     {
         public JsonAutoDetectAttribute() { }
@@ -114,7 +114,7 @@ namespace com.fasterxml.jackson.annotation
         public JsonAutoDetect.Visibility.__Enum fieldVisibility { get; set; }
     }
 
-    [AttributeUsage(AttributeTargets.All)]
+    [AttributeUsage(AttributeTargets.All, AllowMultiple = true)]
     public sealed class JsonIgnorePropertiesAttribute : Attribute
     {
         public JsonIgnorePropertiesAttribute() { }
@@ -124,7 +124,7 @@ namespace com.fasterxml.jackson.annotation
         public bool ignoreUnknown { get; set; }
     }
 
-    [AttributeUsage(AttributeTargets.All)]
+    [AttributeUsage(AttributeTargets.All, AllowMultiple = true)]
     public sealed class JsonIgnoreAttribute : Attribute
     {
         public JsonIgnoreAttribute() { }
@@ -132,13 +132,13 @@ namespace com.fasterxml.jackson.annotation
         public JsonIgnoreAttribute(object[] definition) { }
     }
 
-    [AttributeUsage(AttributeTargets.All)]
+    [AttributeUsage(AttributeTargets.All, AllowMultiple = true)]
     public sealed class JsonTypeInfoAttribute : Attribute
     {
         public JsonTypeInfoAttribute(object[] definition) { }
     }
 
-    [AttributeUsage(AttributeTargets.All)]
+    [AttributeUsage(AttributeTargets.All, AllowMultiple = true)]
     public sealed class JsonSubTypesAttribute : Attribute
     {
         public JsonSubTypesAttribute(object[] definition) { }
@@ -147,7 +147,7 @@ namespace com.fasterxml.jackson.annotation
 
 namespace com.fasterxml.jackson.databind.annotation
 {
-    [AttributeUsage(AttributeTargets.All)]
+    [AttributeUsage(AttributeTargets.All, AllowMultiple = true)]
     public sealed class JsonDeserializeAttribute : Attribute
     {
         public JsonDeserializeAttribute() { }
@@ -157,7 +157,7 @@ namespace com.fasterxml.jackson.databind.annotation
         public Type @as { get; set; }
     }
 
-    [AttributeUsage(AttributeTargets.All)]
+    [AttributeUsage(AttributeTargets.All, AllowMultiple = true)]
     public sealed class JsonSerializeAttribute : Attribute
     {
         public Type @as { get; set; }
@@ -166,7 +166,7 @@ namespace com.fasterxml.jackson.databind.annotation
 
 namespace io.swagger.v3.oas.annotations.media
 {
-    [AttributeUsage(AttributeTargets.All)]
+    [AttributeUsage(AttributeTargets.All, AllowMultiple = true)]
     public sealed class SchemaAttribute : Attribute
     {
         public SchemaAttribute() { }

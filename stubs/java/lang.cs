@@ -176,7 +176,7 @@ namespace java.lang
         public override string toString() => text.ToString();
     }
 
-    [AttributeUsage(AttributeTargets.All)]
+    [AttributeUsage(AttributeTargets.All, AllowMultiple = true)]
     public sealed class DeprecatedAttribute : Attribute
     {
         public DeprecatedAttribute() { }

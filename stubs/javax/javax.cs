@@ -3,7 +3,7 @@ using System;
 
 namespace javax.annotation
 {
-    [AttributeUsage(AttributeTargets.All)]
+    [AttributeUsage(AttributeTargets.All, AllowMultiple = true)]
     public sealed class NullableAttribute : Attribute
     {
         public NullableAttribute() { }
@@ -11,7 +11,7 @@ namespace javax.annotation
         public NullableAttribute(object[] definition) { }
     }
 
-    [AttributeUsage(AttributeTargets.All)]
+    [AttributeUsage(AttributeTargets.All, AllowMultiple = true)]
     public sealed class ParametersAreNonnullByDefaultAttribute : Attribute
     {
         public ParametersAreNonnullByDefaultAttribute() { }
@@ -19,7 +19,7 @@ namespace javax.annotation
         public ParametersAreNonnullByDefaultAttribute(object[] definition) { }
     }
 
-    [AttributeUsage(AttributeTargets.All)]
+    [AttributeUsage(AttributeTargets.All, AllowMultiple = true)]
     public sealed class CheckReturnValueAttribute : Attribute
     {
         public CheckReturnValueAttribute() { }

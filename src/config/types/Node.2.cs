@@ -4,6 +4,7 @@ namespace com.draravan.jopt.config.types
 	using global::com.draravan.jopt.member.unit.pnd.depot.node;
 	using global::java.lang;
 	using global::java.util;
+	using global::com.google.common.collect;
 	using global::IKVM.Attributes;
 	using global::System.Runtime.CompilerServices;
 	using global::System.Runtime.InteropServices;
@@ -38,6 +39,14 @@ namespace com.draravan.jopt.config.types
 		[SourceFile(null)]
 		internal sealed partial class Json : global::com.draravan.jopt.config.types.AbstractOptimizationConfig.AbstractNode
 		{
+			private Duration jointVisitDurationValue;
+
+			private bool jointVisitDurationIsSet;
+
+			private Optional returnStartDurationValue;
+
+			private bool returnStartDurationIsSet;
+
 			// Jackson reads jointVisitDuration from a string. When writing, the custom
 			// DefaultDurationZeroFilter decides whether the value is left out, so a default value
 			// may never reach the JSON output.
@@ -318,8 +327,558 @@ namespace com.draravan.jopt.config.types
 		// values are given in that order before the build.
 		[SourceFile(null)]
 		[Implements(new string[] { "com.draravan.jopt.config.types.Node$BuildFinal", "com.draravan.jopt.config.types.Node$IdBuildStage", "com.draravan.jopt.config.types.Node$TypeBuildStage", "com.draravan.jopt.config.types.Node$VisitDurationBuildStage" })]
-		public sealed class Builder : global::java.lang.Object
+		public sealed class Builder : global::java.lang.Object, BuildFinal, IdBuildStage, TypeBuildStage, VisitDurationBuildStage
 		{
+			private string idValue;
+			private string locationIdValue;
+			private NodeType typeValue;
+			private ImmutableList.Builder openingHoursValue = ImmutableList.builder();
+			private Duration visitDurationValue;
+			private ImmutableList.Builder constraintsValue = ImmutableList.builder();
+			private OfferedNode offeredNodeValue;
+			private LoadDimension loadDimensionValue;
+			private ImmutableList.Builder loadValue = ImmutableList.builder();
+			private ImmutableList.Builder qualificationsValue = ImmutableList.builder();
+			private long? lockdownTimeValue;
+			private INodeDepot nodeDepotValue;
+			private Duration returnStartDurationValue;
+			private bool fixCostIsSet;
+
+			private java.lang.Double fixCostValue;
+			private bool priorityIsSet;
+
+			private int priorityValue;
+			private bool priorityFirstIsSet;
+
+			private int priorityFirstValue;
+			private bool priorityLastIsSet;
+
+			private int priorityLastValue;
+			private bool isStayNodeIsSet;
+
+			private bool isStayNodeValue;
+			private bool isWorkNodeIsSet;
+
+			private bool isWorkNodeValue;
+			private bool isUnassignedIsSet;
+
+			private bool isUnassignedValue;
+			private bool isWaitOnEarlyArrivalIsSet;
+
+			private bool isWaitOnEarlyArrivalValue;
+			private bool isWaitOnEarlyArrivalFirstNodeIsSet;
+
+			private bool isWaitOnEarlyArrivalFirstNodeValue;
+			private bool isOpeningHoursIncludesDurationIsSet;
+
+			private bool isOpeningHoursIncludesDurationValue;
+			private bool isOptionalIsSet;
+
+			private bool isOptionalValue;
+			private bool isCausingIdleTimeCostIsSet;
+
+			private bool isCausingIdleTimeCostValue;
+			private bool isOptimizableIsSet;
+
+			private bool isOptimizableValue;
+			private bool nodeColorIsSet;
+
+			private NodeColor nodeColorValue;
+			private bool minAutoFilterProtectedExecutionsIsSet;
+
+			private int minAutoFilterProtectedExecutionsValue;
+			private bool routeDependentVisitDurationIsSet;
+
+			private bool routeDependentVisitDurationValue;
+			private bool minVisitDurationIsSet;
+
+			private Duration minVisitDurationValue;
+			private bool jointVisitDurationIsSet;
+
+			private Duration jointVisitDurationValue;
+
+			internal Builder(Builder unused)
+			{
+			}
+
+			public TypeBuildStage id(string id)
+			{
+				idValue = id;
+				return this;
+			}
+
+			public VisitDurationBuildStage type(NodeType type)
+			{
+				typeValue = type;
+				return this;
+			}
+
+			public BuildFinal visitDuration(Duration visitDuration)
+			{
+				visitDurationValue = visitDuration;
+				return this;
+			}
+
+			public BuildFinal locationId(string locationId)
+			{
+				locationIdValue = locationId;
+				return this;
+			}
+
+			public BuildFinal offeredNode(OfferedNode offeredNode)
+			{
+				offeredNodeValue = offeredNode;
+				return this;
+			}
+
+			public BuildFinal loadDimension(LoadDimension loadDimension)
+			{
+				loadDimensionValue = loadDimension;
+				return this;
+			}
+
+			public BuildFinal lockdownTime(long lockdownTime)
+			{
+				lockdownTimeValue = lockdownTime;
+				return this;
+			}
+
+			public BuildFinal nodeDepot(INodeDepot nodeDepot)
+			{
+				nodeDepotValue = nodeDepot;
+				return this;
+			}
+
+			public BuildFinal returnStartDuration(Duration returnStartDuration)
+			{
+				returnStartDurationValue = returnStartDuration;
+				return this;
+			}
+
+			/// <summary>
+			/// Appends to the openingHours, in the order given.
+			/// </summary>
+			public BuildFinal addOpeningHours(params OpeningHours[] elements)
+			{
+				foreach (OpeningHours element in elements)
+				{
+					openingHoursValue.add(element);
+				}
+				return this;
+			}
+
+			/// <summary>
+			/// Appends to the constraints, in the order given.
+			/// </summary>
+			public BuildFinal addConstraints(params Constraint[] elements)
+			{
+				foreach (Constraint element in elements)
+				{
+					constraintsValue.add(element);
+				}
+				return this;
+			}
+
+			/// <summary>
+			/// Appends to the load, in the order given.
+			/// </summary>
+			public BuildFinal addLoad(params double[] elements)
+			{
+				foreach (double element in elements)
+				{
+					loadValue.add(java.lang.Double.valueOf(element));
+				}
+				return this;
+			}
+
+			/// <summary>
+			/// Appends to the qualifications, in the order given.
+			/// </summary>
+			public BuildFinal addQualifications(params Qualification[] elements)
+			{
+				foreach (Qualification element in elements)
+				{
+					qualificationsValue.add(element);
+				}
+				return this;
+			}
+
+			public BuildFinal fixCost(double fixCost)
+			{
+				fixCostValue = java.lang.Double.valueOf(fixCost);
+				fixCostIsSet = true;
+				return this;
+			}
+
+			public BuildFinal priority(int priority)
+			{
+				priorityValue = priority;
+				priorityIsSet = true;
+				return this;
+			}
+
+			public BuildFinal priorityFirst(int priorityFirst)
+			{
+				priorityFirstValue = priorityFirst;
+				priorityFirstIsSet = true;
+				return this;
+			}
+
+			public BuildFinal priorityLast(int priorityLast)
+			{
+				priorityLastValue = priorityLast;
+				priorityLastIsSet = true;
+				return this;
+			}
+
+			public BuildFinal isStayNode(bool isStayNode)
+			{
+				isStayNodeValue = isStayNode;
+				isStayNodeIsSet = true;
+				return this;
+			}
+
+			public BuildFinal isWorkNode(bool isWorkNode)
+			{
+				isWorkNodeValue = isWorkNode;
+				isWorkNodeIsSet = true;
+				return this;
+			}
+
+			public BuildFinal isUnassigned(bool isUnassigned)
+			{
+				isUnassignedValue = isUnassigned;
+				isUnassignedIsSet = true;
+				return this;
+			}
+
+			public BuildFinal isWaitOnEarlyArrival(bool isWaitOnEarlyArrival)
+			{
+				isWaitOnEarlyArrivalValue = isWaitOnEarlyArrival;
+				isWaitOnEarlyArrivalIsSet = true;
+				return this;
+			}
+
+			public BuildFinal isWaitOnEarlyArrivalFirstNode(bool isWaitOnEarlyArrivalFirstNode)
+			{
+				isWaitOnEarlyArrivalFirstNodeValue = isWaitOnEarlyArrivalFirstNode;
+				isWaitOnEarlyArrivalFirstNodeIsSet = true;
+				return this;
+			}
+
+			public BuildFinal isOpeningHoursIncludesDuration(bool isOpeningHoursIncludesDuration)
+			{
+				isOpeningHoursIncludesDurationValue = isOpeningHoursIncludesDuration;
+				isOpeningHoursIncludesDurationIsSet = true;
+				return this;
+			}
+
+			public BuildFinal isOptional(bool isOptional)
+			{
+				isOptionalValue = isOptional;
+				isOptionalIsSet = true;
+				return this;
+			}
+
+			public BuildFinal isCausingIdleTimeCost(bool isCausingIdleTimeCost)
+			{
+				isCausingIdleTimeCostValue = isCausingIdleTimeCost;
+				isCausingIdleTimeCostIsSet = true;
+				return this;
+			}
+
+			public BuildFinal isOptimizable(bool isOptimizable)
+			{
+				isOptimizableValue = isOptimizable;
+				isOptimizableIsSet = true;
+				return this;
+			}
+
+			public BuildFinal nodeColor(NodeColor nodeColor)
+			{
+				nodeColorValue = nodeColor;
+				nodeColorIsSet = true;
+				return this;
+			}
+
+			public BuildFinal minAutoFilterProtectedExecutions(int minAutoFilterProtectedExecutions)
+			{
+				minAutoFilterProtectedExecutionsValue = minAutoFilterProtectedExecutions;
+				minAutoFilterProtectedExecutionsIsSet = true;
+				return this;
+			}
+
+			public BuildFinal routeDependentVisitDuration(bool routeDependentVisitDuration)
+			{
+				routeDependentVisitDurationValue = routeDependentVisitDuration;
+				routeDependentVisitDurationIsSet = true;
+				return this;
+			}
+
+			public BuildFinal minVisitDuration(Duration minVisitDuration)
+			{
+				minVisitDurationValue = minVisitDuration;
+				minVisitDurationIsSet = true;
+				return this;
+			}
+
+			public BuildFinal jointVisitDuration(Duration jointVisitDuration)
+			{
+				jointVisitDurationValue = jointVisitDuration;
+				jointVisitDurationIsSet = true;
+				return this;
+			}
+
+			public Node build()
+			{
+				return ValidateNode(new Node(this, null));
+			}
+
+			internal static string hcj(Builder builder)
+			{
+				return builder.idValue;
+			}
+
+			internal static string hck(Builder builder)
+			{
+				return builder.locationIdValue;
+			}
+
+			internal static NodeType hcl(Builder builder)
+			{
+				return builder.typeValue;
+			}
+
+			internal static ImmutableList.Builder hcm(Builder builder)
+			{
+				return builder.openingHoursValue;
+			}
+
+			internal static Duration hcn(Builder builder)
+			{
+				return builder.visitDurationValue;
+			}
+
+			internal static ImmutableList.Builder hco(Builder builder)
+			{
+				return builder.constraintsValue;
+			}
+
+			internal static OfferedNode hcp(Builder builder)
+			{
+				return builder.offeredNodeValue;
+			}
+
+			internal static LoadDimension hcq(Builder builder)
+			{
+				return builder.loadDimensionValue;
+			}
+
+			internal static ImmutableList.Builder hcr(Builder builder)
+			{
+				return builder.loadValue;
+			}
+
+			internal static ImmutableList.Builder hcs(Builder builder)
+			{
+				return builder.qualificationsValue;
+			}
+
+			internal static long? hct(Builder builder)
+			{
+				return builder.lockdownTimeValue;
+			}
+
+			internal static INodeDepot hcu(Builder builder)
+			{
+				return builder.nodeDepotValue;
+			}
+
+			internal static Duration hcv(Builder builder)
+			{
+				return builder.returnStartDurationValue;
+			}
+
+			internal static bool hcw(Builder builder)
+			{
+				return builder.fixCostIsSet;
+			}
+
+			internal static java.lang.Double hcx(Builder builder)
+			{
+				return builder.fixCostValue;
+			}
+
+			internal static bool hcy(Builder builder)
+			{
+				return builder.priorityIsSet;
+			}
+
+			internal static int hcz(Builder builder)
+			{
+				return builder.priorityValue;
+			}
+
+			internal static bool hda(Builder builder)
+			{
+				return builder.priorityFirstIsSet;
+			}
+
+			internal static int hdb(Builder builder)
+			{
+				return builder.priorityFirstValue;
+			}
+
+			internal static bool hdc(Builder builder)
+			{
+				return builder.priorityLastIsSet;
+			}
+
+			internal static int hdd(Builder builder)
+			{
+				return builder.priorityLastValue;
+			}
+
+			internal static bool hde(Builder builder)
+			{
+				return builder.isStayNodeIsSet;
+			}
+
+			internal static bool hdf(Builder builder)
+			{
+				return builder.isStayNodeValue;
+			}
+
+			internal static bool hdg(Builder builder)
+			{
+				return builder.isWorkNodeIsSet;
+			}
+
+			internal static bool hdh(Builder builder)
+			{
+				return builder.isWorkNodeValue;
+			}
+
+			internal static bool hdi(Builder builder)
+			{
+				return builder.isUnassignedIsSet;
+			}
+
+			internal static bool hdj(Builder builder)
+			{
+				return builder.isUnassignedValue;
+			}
+
+			internal static bool hdk(Builder builder)
+			{
+				return builder.isWaitOnEarlyArrivalIsSet;
+			}
+
+			internal static bool hdl(Builder builder)
+			{
+				return builder.isWaitOnEarlyArrivalValue;
+			}
+
+			internal static bool hdm(Builder builder)
+			{
+				return builder.isWaitOnEarlyArrivalFirstNodeIsSet;
+			}
+
+			internal static bool hdn(Builder builder)
+			{
+				return builder.isWaitOnEarlyArrivalFirstNodeValue;
+			}
+
+			internal static bool hdo(Builder builder)
+			{
+				return builder.isOpeningHoursIncludesDurationIsSet;
+			}
+
+			internal static bool hdp(Builder builder)
+			{
+				return builder.isOpeningHoursIncludesDurationValue;
+			}
+
+			internal static bool hdq(Builder builder)
+			{
+				return builder.isOptionalIsSet;
+			}
+
+			internal static bool hdr(Builder builder)
+			{
+				return builder.isOptionalValue;
+			}
+
+			internal static bool hds(Builder builder)
+			{
+				return builder.isCausingIdleTimeCostIsSet;
+			}
+
+			internal static bool hdt(Builder builder)
+			{
+				return builder.isCausingIdleTimeCostValue;
+			}
+
+			internal static bool hdu(Builder builder)
+			{
+				return builder.isOptimizableIsSet;
+			}
+
+			internal static bool hdv(Builder builder)
+			{
+				return builder.isOptimizableValue;
+			}
+
+			internal static bool hdw(Builder builder)
+			{
+				return builder.nodeColorIsSet;
+			}
+
+			internal static NodeColor hdx(Builder builder)
+			{
+				return builder.nodeColorValue;
+			}
+
+			internal static bool hdy(Builder builder)
+			{
+				return builder.minAutoFilterProtectedExecutionsIsSet;
+			}
+
+			internal static int hdz(Builder builder)
+			{
+				return builder.minAutoFilterProtectedExecutionsValue;
+			}
+
+			internal static bool hea(Builder builder)
+			{
+				return builder.routeDependentVisitDurationIsSet;
+			}
+
+			internal static bool heb(Builder builder)
+			{
+				return builder.routeDependentVisitDurationValue;
+			}
+
+			internal static bool hec(Builder builder)
+			{
+				return builder.minVisitDurationIsSet;
+			}
+
+			internal static Duration hed(Builder builder)
+			{
+				return builder.minVisitDurationValue;
+			}
+
+			internal static bool hee(Builder builder)
+			{
+				return builder.jointVisitDurationIsSet;
+			}
+
+			internal static Duration hef(Builder builder)
+			{
+				return builder.jointVisitDurationValue;
+			}
+
 			internal sealed class BuilderCallerID : global::ikvm.@internal.CallerID
 			{
 
@@ -329,6 +888,475 @@ namespace com.draravan.jopt.config.types
 			}
 		}
 
+
+		private readonly string gzb;
+
+		private readonly string gzc;
+
+		private readonly NodeType gzd;
+
+		private readonly ImmutableList gze;
+
+		private readonly Duration gzf;
+
+		private readonly ImmutableList gzg;
+
+		private readonly OfferedNode gzh;
+
+		private readonly LoadDimension gzi;
+
+		private readonly ImmutableList gzj;
+
+		private readonly ImmutableList gzk;
+
+		private readonly long? gzl;
+
+		private readonly java.lang.Double gzm;
+
+		private readonly int gzn;
+
+		private readonly int gzo;
+
+		private readonly int gzp;
+
+		private readonly bool gzq;
+
+		private readonly bool gzr;
+
+		private readonly bool gzs;
+
+		private readonly bool gzt;
+
+		private readonly bool gzu;
+
+		private readonly bool gzv;
+
+		private readonly bool gzw;
+
+		private readonly bool gzx;
+
+		private readonly bool gzy;
+
+		private readonly NodeColor gzz;
+
+		private readonly int haa;
+
+		private readonly INodeDepot hab;
+
+		private readonly bool hac;
+
+		private readonly Duration had;
+
+		private readonly Duration hae;
+
+		private readonly Duration haf;
+
+		// Set while the constructor runs, null afterwards.
+		private InitShim initShim;
+
+		private static Node validate(Node instance)
+		{
+			return instance;
+		}
+
+		private java.lang.Double fixCostInitialize()
+		{
+			return base.fixCost();
+		}
+
+		private int priorityInitialize()
+		{
+			return base.priority();
+		}
+
+		private int priorityFirstInitialize()
+		{
+			return base.priorityFirst();
+		}
+
+		private int priorityLastInitialize()
+		{
+			return base.priorityLast();
+		}
+
+		private bool isStayNodeInitialize()
+		{
+			return base.isStayNode();
+		}
+
+		private bool isWorkNodeInitialize()
+		{
+			return base.isWorkNode();
+		}
+
+		private bool isUnassignedInitialize()
+		{
+			return base.isUnassigned();
+		}
+
+		private bool isWaitOnEarlyArrivalInitialize()
+		{
+			return base.isWaitOnEarlyArrival();
+		}
+
+		private bool isWaitOnEarlyArrivalFirstNodeInitialize()
+		{
+			return base.isWaitOnEarlyArrivalFirstNode();
+		}
+
+		private bool isOpeningHoursIncludesDurationInitialize()
+		{
+			return base.isOpeningHoursIncludesDuration();
+		}
+
+		private bool isOptionalInitialize()
+		{
+			return base.isOptional();
+		}
+
+		private bool isCausingIdleTimeCostInitialize()
+		{
+			return base.isCausingIdleTimeCost();
+		}
+
+		private bool isOptimizableInitialize()
+		{
+			return base.isOptimizable();
+		}
+
+		private NodeColor nodeColorInitialize()
+		{
+			return base.nodeColor();
+		}
+
+		private int minAutoFilterProtectedExecutionsInitialize()
+		{
+			return base.minAutoFilterProtectedExecutions();
+		}
+
+		private bool routeDependentVisitDurationInitialize()
+		{
+			return base.routeDependentVisitDuration();
+		}
+
+		private Duration minVisitDurationInitialize()
+		{
+			return base.minVisitDuration();
+		}
+
+		private Duration jointVisitDurationInitialize()
+		{
+			return base.jointVisitDuration();
+		}
+
+		/// <summary>
+		/// Gives each defaulted attribute, while the node is built, the value the builder set or
+		/// else the default.
+		/// </summary>
+		private sealed class InitShim
+		{
+			private readonly Node node;
+
+			private readonly InitSlot<java.lang.Double> fixCostSlot = new InitSlot<java.lang.Double>();
+
+			private readonly InitSlot<int> prioritySlot = new InitSlot<int>();
+
+			private readonly InitSlot<int> priorityFirstSlot = new InitSlot<int>();
+
+			private readonly InitSlot<int> priorityLastSlot = new InitSlot<int>();
+
+			private readonly InitSlot<bool> isStayNodeSlot = new InitSlot<bool>();
+
+			private readonly InitSlot<bool> isWorkNodeSlot = new InitSlot<bool>();
+
+			private readonly InitSlot<bool> isUnassignedSlot = new InitSlot<bool>();
+
+			private readonly InitSlot<bool> isWaitOnEarlyArrivalSlot = new InitSlot<bool>();
+
+			private readonly InitSlot<bool> isWaitOnEarlyArrivalFirstNodeSlot = new InitSlot<bool>();
+
+			private readonly InitSlot<bool> isOpeningHoursIncludesDurationSlot = new InitSlot<bool>();
+
+			private readonly InitSlot<bool> isOptionalSlot = new InitSlot<bool>();
+
+			private readonly InitSlot<bool> isCausingIdleTimeCostSlot = new InitSlot<bool>();
+
+			private readonly InitSlot<bool> isOptimizableSlot = new InitSlot<bool>();
+
+			private readonly InitSlot<NodeColor> nodeColorSlot = new InitSlot<NodeColor>();
+
+			private readonly InitSlot<int> minAutoFilterProtectedExecutionsSlot = new InitSlot<int>();
+
+			private readonly InitSlot<bool> routeDependentVisitDurationSlot = new InitSlot<bool>();
+
+			private readonly InitSlot<Duration> minVisitDurationSlot = new InitSlot<Duration>();
+
+			private readonly InitSlot<Duration> jointVisitDurationSlot = new InitSlot<Duration>();
+
+			internal InitShim(Node node, InitShim unused)
+			{
+				this.node = node;
+			}
+
+			internal java.lang.Double fixCost()
+			{
+				return fixCostSlot.Get(node.fixCostInitialize);
+			}
+
+			internal void fixCost(java.lang.Double value)
+			{
+				fixCostSlot.Set(value);
+			}
+
+			internal int priority()
+			{
+				return prioritySlot.Get(node.priorityInitialize);
+			}
+
+			internal void priority(int value)
+			{
+				prioritySlot.Set(value);
+			}
+
+			internal int priorityFirst()
+			{
+				return priorityFirstSlot.Get(node.priorityFirstInitialize);
+			}
+
+			internal void priorityFirst(int value)
+			{
+				priorityFirstSlot.Set(value);
+			}
+
+			internal int priorityLast()
+			{
+				return priorityLastSlot.Get(node.priorityLastInitialize);
+			}
+
+			internal void priorityLast(int value)
+			{
+				priorityLastSlot.Set(value);
+			}
+
+			internal bool isStayNode()
+			{
+				return isStayNodeSlot.Get(node.isStayNodeInitialize);
+			}
+
+			internal void isStayNode(bool value)
+			{
+				isStayNodeSlot.Set(value);
+			}
+
+			internal bool isWorkNode()
+			{
+				return isWorkNodeSlot.Get(node.isWorkNodeInitialize);
+			}
+
+			internal void isWorkNode(bool value)
+			{
+				isWorkNodeSlot.Set(value);
+			}
+
+			internal bool isUnassigned()
+			{
+				return isUnassignedSlot.Get(node.isUnassignedInitialize);
+			}
+
+			internal void isUnassigned(bool value)
+			{
+				isUnassignedSlot.Set(value);
+			}
+
+			internal bool isWaitOnEarlyArrival()
+			{
+				return isWaitOnEarlyArrivalSlot.Get(node.isWaitOnEarlyArrivalInitialize);
+			}
+
+			internal void isWaitOnEarlyArrival(bool value)
+			{
+				isWaitOnEarlyArrivalSlot.Set(value);
+			}
+
+			internal bool isWaitOnEarlyArrivalFirstNode()
+			{
+				return isWaitOnEarlyArrivalFirstNodeSlot.Get(node.isWaitOnEarlyArrivalFirstNodeInitialize);
+			}
+
+			internal void isWaitOnEarlyArrivalFirstNode(bool value)
+			{
+				isWaitOnEarlyArrivalFirstNodeSlot.Set(value);
+			}
+
+			internal bool isOpeningHoursIncludesDuration()
+			{
+				return isOpeningHoursIncludesDurationSlot.Get(node.isOpeningHoursIncludesDurationInitialize);
+			}
+
+			internal void isOpeningHoursIncludesDuration(bool value)
+			{
+				isOpeningHoursIncludesDurationSlot.Set(value);
+			}
+
+			internal bool isOptional()
+			{
+				return isOptionalSlot.Get(node.isOptionalInitialize);
+			}
+
+			internal void isOptional(bool value)
+			{
+				isOptionalSlot.Set(value);
+			}
+
+			internal bool isCausingIdleTimeCost()
+			{
+				return isCausingIdleTimeCostSlot.Get(node.isCausingIdleTimeCostInitialize);
+			}
+
+			internal void isCausingIdleTimeCost(bool value)
+			{
+				isCausingIdleTimeCostSlot.Set(value);
+			}
+
+			internal bool isOptimizable()
+			{
+				return isOptimizableSlot.Get(node.isOptimizableInitialize);
+			}
+
+			internal void isOptimizable(bool value)
+			{
+				isOptimizableSlot.Set(value);
+			}
+
+			internal NodeColor nodeColor()
+			{
+				return nodeColorSlot.Get(node.nodeColorInitialize);
+			}
+
+			internal void nodeColor(NodeColor value)
+			{
+				nodeColorSlot.Set(value);
+			}
+
+			internal int minAutoFilterProtectedExecutions()
+			{
+				return minAutoFilterProtectedExecutionsSlot.Get(node.minAutoFilterProtectedExecutionsInitialize);
+			}
+
+			internal void minAutoFilterProtectedExecutions(int value)
+			{
+				minAutoFilterProtectedExecutionsSlot.Set(value);
+			}
+
+			internal bool routeDependentVisitDuration()
+			{
+				return routeDependentVisitDurationSlot.Get(node.routeDependentVisitDurationInitialize);
+			}
+
+			internal void routeDependentVisitDuration(bool value)
+			{
+				routeDependentVisitDurationSlot.Set(value);
+			}
+
+			internal Duration minVisitDuration()
+			{
+				return minVisitDurationSlot.Get(node.minVisitDurationInitialize);
+			}
+
+			internal void minVisitDuration(Duration value)
+			{
+				minVisitDurationSlot.Set(value);
+			}
+
+			internal Duration jointVisitDuration()
+			{
+				return jointVisitDurationSlot.Get(node.jointVisitDurationInitialize);
+			}
+
+			internal void jointVisitDuration(Duration value)
+			{
+				jointVisitDurationSlot.Set(value);
+			}
+		}
+
+		public interface IdBuildStage
+		{
+			TypeBuildStage id(string id);
+		}
+
+		public interface TypeBuildStage
+		{
+			VisitDurationBuildStage type(NodeType type);
+		}
+
+		public interface VisitDurationBuildStage
+		{
+			BuildFinal visitDuration(Duration visitDuration);
+		}
+
+		/// <summary>
+		/// The last stage: any optional attribute, then build.
+		/// </summary>
+		public interface BuildFinal
+		{
+			BuildFinal locationId(string locationId);
+
+			BuildFinal offeredNode(OfferedNode offeredNode);
+
+			BuildFinal loadDimension(LoadDimension loadDimension);
+
+			BuildFinal lockdownTime(long lockdownTime);
+
+			BuildFinal nodeDepot(INodeDepot nodeDepot);
+
+			BuildFinal returnStartDuration(Duration returnStartDuration);
+
+			BuildFinal addOpeningHours(params OpeningHours[] elements);
+
+			BuildFinal addConstraints(params Constraint[] elements);
+
+			BuildFinal addLoad(params double[] elements);
+
+			BuildFinal addQualifications(params Qualification[] elements);
+
+			BuildFinal fixCost(double fixCost);
+
+			BuildFinal priority(int priority);
+
+			BuildFinal priorityFirst(int priorityFirst);
+
+			BuildFinal priorityLast(int priorityLast);
+
+			BuildFinal isStayNode(bool isStayNode);
+
+			BuildFinal isWorkNode(bool isWorkNode);
+
+			BuildFinal isUnassigned(bool isUnassigned);
+
+			BuildFinal isWaitOnEarlyArrival(bool isWaitOnEarlyArrival);
+
+			BuildFinal isWaitOnEarlyArrivalFirstNode(bool isWaitOnEarlyArrivalFirstNode);
+
+			BuildFinal isOpeningHoursIncludesDuration(bool isOpeningHoursIncludesDuration);
+
+			BuildFinal isOptional(bool isOptional);
+
+			BuildFinal isCausingIdleTimeCost(bool isCausingIdleTimeCost);
+
+			BuildFinal isOptimizable(bool isOptimizable);
+
+			BuildFinal nodeColor(NodeColor nodeColor);
+
+			BuildFinal minAutoFilterProtectedExecutions(int minAutoFilterProtectedExecutions);
+
+			BuildFinal routeDependentVisitDuration(bool routeDependentVisitDuration);
+
+			BuildFinal minVisitDuration(Duration minVisitDuration);
+
+			BuildFinal jointVisitDuration(Duration jointVisitDuration);
+
+			Node build();
+		}
 
 		// This caller identity is used by the IKVM runtime for caller-sensitive Java calls made
 		// from Node, and it carries no state of its own.

@@ -47,7 +47,7 @@ namespace com.draravan.jopt.config.types
         // yields an empty list, not null.
         [SignatureAttribute("()Lcom/google/common/collect/ImmutableList<Lcom/draravan/jopt/config/types/Constraint;>;")]
         [JsonProperty(new object[] {(byte) 64, "Lcom/fasterxml/jackson/annotation/JsonProperty;", "value", "constraints"})]
-        public ImmutableList constraints()
+        public override ImmutableList constraints()
         {
             return this.gzg;
         }
@@ -230,7 +230,7 @@ namespace com.draravan.jopt.config.types
         [JsonProperty(new object[] {(byte) 64, "Lcom/fasterxml/jackson/annotation/JsonProperty;", "value", "load"
         })]
         [SignatureAttribute("()Lcom/google/common/collect/ImmutableList<Ljava/lang/Double;>;")]
-        public ImmutableList load()
+        public override ImmutableList load()
         {
             return this.gzj;
         }
@@ -338,7 +338,7 @@ namespace com.draravan.jopt.config.types
         [SignatureAttribute("()Lcom/google/common/collect/ImmutableList<Lcom/draravan/jopt/config/types/OpeningHours;>;")]
         [JsonProperty(new object[] {(byte) 64, "Lcom/fasterxml/jackson/annotation/JsonProperty;", "value", "openingHours"
         })]
-        public ImmutableList openingHours()
+        public override ImmutableList openingHours()
         {
             return this.gze;
         }
@@ -382,7 +382,7 @@ namespace com.draravan.jopt.config.types
         )]
         [JsonProperty(new object[] {(byte) 64, "Lcom/fasterxml/jackson/annotation/JsonProperty;", "value", "qualifications"
         })]
-        public ImmutableList qualifications()
+        public override ImmutableList qualifications()
         {
             return this.gzk;
         }
