@@ -34,6 +34,16 @@ namespace Example
             Console.WriteLine("  defaults: optimizable " + node.isOptimizable() + ", min visit " + node.minVisitDuration() + ", joint visit "
                 + node.jointVisitDuration() + ", colour " + node.nodeColor() + ", fix cost " + node.fixCost() + ", depot " + node.nodeDepot());
 
+            // A resource config: the required values, working hours and a capacity; the rest defaulted.
+            Resource resource = Resource.builder().id("van-1").type(new ResourceType()).position(new Position(50.1, 8.6))
+                .maxTime(java.time.Duration.ofHours(10)).maxDistance(new javax.measure.quantity.LengthQuantity(500000, javax.measure.quantity.LengthQuantity.METRE))
+                .addWorkingHours(new WorkingHours(java.time.Instant.parse("2026-12-14T08:00:00Z"), java.time.Instant.parse("2026-12-14T17:00:00Z")))
+                .addCapacity(10, 20).kilometerCost(0.8).build();
+            Console.WriteLine("Resource " + resource.id() + ": at " + resource.position() + ", max " + resource.maxTime() + " / " + resource.maxDistance()
+                + ", capacity " + resource.capacity() + ", km cost " + resource.kilometerCost() + ", working hours by begin: " + resource.workingHoursMap().size());
+            Console.WriteLine("  defaults: hour cost " + resource.hourCost() + ", average speed " + resource.averageSpeed() + ", strict overtime "
+                + resource.strictOvertime() + ", strict overdistance " + resource.strictOverdistance() + ", flex time " + resource.flexTime());
+
             // Planning: a state with a tracked usage, four stops and their candidates.
             var state = new RoutingState();
             state.ApplyUsage(new CopyTracker(state, "plan"));

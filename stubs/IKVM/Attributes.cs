@@ -51,4 +51,10 @@ namespace IKVM.Attributes
     {
         public ConstantPoolAttribute(object[] constantPool) { }
     }
+
+    [AttributeUsage(AttributeTargets.All, AllowMultiple = true)]
+    public sealed class RuntimeVisibleTypeAnnotationsAttribute : Attribute
+    {
+        public RuntimeVisibleTypeAnnotationsAttribute(byte[] annotations) { }
+    }
 }

@@ -48,6 +48,52 @@ namespace com.google.common.collect
         }
     }
 
+    /// <summary>A java.util.Map that no call can change.</summary>
+    public sealed class ImmutableMap : java.lang.Object, Map
+    {
+        private readonly Dictionary<object, object> entries;
+
+        private ImmutableMap(Dictionary<object, object> entries)
+        {
+            this.entries = entries;
+        }
+
+        public static Builder builder() => new Builder();
+
+        public object get(object key) => entries.TryGetValue(key, out object value) ? value : null;
+
+        public int size() => entries.Count;
+
+        public object put(object key, object value) => throw new java.lang.UnsupportedOperationException();
+
+        public void clear() => throw new java.lang.UnsupportedOperationException();
+
+        public sealed class Builder : java.lang.Object
+        {
+            private readonly List<KeyValuePair<object, object>> entries = new List<KeyValuePair<object, object>>();
+
+            public Builder put(object key, object value)
+            {
+                entries.Add(new KeyValuePair<object, object>(Objects.requireNonNull(key, "key"), Objects.requireNonNull(value, "value")));
+                return this;
+            }
+
+            /// <summary>Fails when two entries have the same key.</summary>
+            public ImmutableMap build()
+            {
+                var map = new Dictionary<object, object>();
+                foreach (var entry in entries)
+                {
+                    if (!map.TryAdd(entry.Key, entry.Value))
+                    {
+                        throw new java.lang.IllegalArgumentException("Multiple entries with same key: " + java.lang.String.valueOf(entry.Key));
+                    }
+                }
+                return new ImmutableMap(map);
+            }
+        }
+    }
+
     public interface Table { }
 }
 

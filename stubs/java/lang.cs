@@ -201,6 +201,11 @@ namespace java.lang
         public IllegalStateException(string message) : base(message) { }
     }
 
+    public class IllegalArgumentException : RuntimeException
+    {
+        public IllegalArgumentException(string message) : base(message) { }
+    }
+
     public class NullPointerException : RuntimeException
     {
         public NullPointerException(string message) : base(message) { }

@@ -1,7 +1,10 @@
 using com.draravan.jopt.member.unit.pnd.depot.node;
+using com.google.common.collect;
 using IKVM.Attributes;
 using java.time;
 using java.util;
+using javax.measure;
+using javax.measure.quantity;
 
 namespace com.draravan.jopt.config.types
 {
@@ -139,6 +142,170 @@ namespace com.draravan.jopt.config.types
             public virtual Duration jointVisitDuration()
             {
                 return Duration.ZERO;
+            }
+        }
+
+        [SourceFile(null)]
+        public abstract class AbstractResource : java.lang.Object
+        {
+
+            public abstract string id();
+
+            public abstract ResourceType type();
+
+            public abstract Position position();
+
+            [Signature("()Ljava/util/List<Lcom/draravan/jopt/config/types/WorkingHours;>;")]
+            public abstract List workingHours();
+
+            public abstract Duration maxTime();
+
+            public abstract Quantity maxDistance();
+
+            [Signature("()Ljava/util/Optional<Lcom/draravan/jopt/config/types/Position;>;")]
+            public abstract Optional destinationPosition();
+
+            [Signature("()Ljava/util/Optional<Lcom/draravan/jopt/config/types/StayOutDefinition;>;")]
+            public abstract Optional stayOutDefinition();
+
+            [Signature("()Ljava/util/Optional<Lcom/draravan/jopt/config/types/StayOutCycleDefinition;>;")]
+            public abstract Optional stayOutCycleDefinition();
+
+            [Signature("()Ljava/util/Optional<Ljava/time/Duration;>;")]
+            public abstract Optional stayOutPolicyTime();
+
+            [Signature("()Ljava/util/Optional<Ljavax/measure/Quantity<Ljavax/measure/quantity/Length;>;>;")]
+            public abstract Optional stayOutPolicyDistance();
+
+            [Signature("()Ljava/util/Optional<Lcom/draravan/jopt/config/types/StartReductionTimeDefinition;>;")]
+            public abstract Optional startReductionTimeDefinition();
+
+            [Signature("()Ljava/util/Optional<Lcom/draravan/jopt/config/types/StartReductionTimePillarDefinition;>;")]
+            public abstract Optional startReductionTimePillarDefinition();
+
+            [Signature("()Ljava/util/Optional<Lcom/draravan/jopt/config/types/StartReductionTimeIncludeDefinition;>;")]
+            public abstract Optional startReductionTimeIncludeDefinition();
+
+            [Signature("()Ljava/util/Optional<Ljava/time/Duration;>;")]
+            public abstract Optional flexTime();
+
+            [Signature("()Ljava/util/Optional<Ljava/time/Duration;>;")]
+            public abstract Optional postFlexTime();
+
+            [Signature("()Ljava/util/Optional<Ljava/time/Duration;>;")]
+            public abstract Optional maxDriveTimeFirstNode();
+
+            [Signature("()Ljava/util/Optional<Ljavax/measure/Quantity<Ljavax/measure/quantity/Length;>;>;")]
+            public abstract Optional maxDriveDistanceFirstNode();
+
+            [Signature("()Ljava/util/Optional<Ljava/time/Duration;>;")]
+            public abstract Optional maxDriveTimeLastNode();
+
+            [Signature("()Ljava/util/Optional<Ljavax/measure/Quantity<Ljavax/measure/quantity/Length;>;>;")]
+            public abstract Optional maxDriveDistanceLastNode();
+
+            [Signature("()Ljava/util/Optional<Ljava/time/Duration;>;")]
+            public abstract Optional maxPillarAfterHoursTime();
+
+            [Signature("()Ljava/util/Optional<Ljava/lang/Double;>;")]
+            public abstract Optional co2emissionFactor();
+
+            [Signature("()Ljava/util/Optional<Lcom/draravan/jopt/member/unit/pnd/depot/resource/IResourceDepot;>;")]
+            public abstract Optional resourceDepot();
+
+            public virtual bool postFlexTimeOnlyOnOvertime()
+            {
+                return false;
+            }
+
+            public virtual double kilometerCost()
+            {
+                return 1d;
+            }
+
+            public virtual double hourCost()
+            {
+                return 1d;
+            }
+
+            public virtual double fixCost()
+            {
+                return 0d;
+            }
+
+            public virtual Duration preWorkDrivingTime()
+            {
+                return Duration.ZERO;
+            }
+
+            public virtual bool isReductionTimeIncludedInTotalWorkingTime()
+            {
+                return false;
+            }
+
+            public virtual bool isReductionTimeOnlyUsedForDriving()
+            {
+                return true;
+            }
+
+            public virtual double skillEfficiencyFactor()
+            {
+                return 1d;
+            }
+
+            public virtual Duration acceptableOvertime()
+            {
+                return Duration.ofSeconds(-1L);
+            }
+
+            public virtual Duration strictOvertime()
+            {
+                return Duration.ofSeconds(-1L);
+            }
+
+            public virtual Quantity acceptableOverdistance()
+            {
+                return new LengthQuantity(-1d, LengthQuantity.METRE);
+            }
+
+            public virtual Quantity strictOverdistance()
+            {
+                return new LengthQuantity(-1d, LengthQuantity.METRE);
+            }
+
+            public virtual double averageSpeed()
+            {
+                return 22d;
+            }
+
+            [Signature("()Ljava/util/List<Lcom/draravan/jopt/config/types/Constraint;>;")]
+            public virtual List constraints()
+            {
+                return ImmutableList.of();
+            }
+
+            public virtual double connectionTimeEfficiencyFactor()
+            {
+                return 1d;
+            }
+
+            public virtual double overallVisitDurationEfficiency()
+            {
+                return 1d;
+            }
+
+            /// <summary>
+            /// Each working hours keyed by its begin.
+            /// </summary>
+            [Signature("()Lcom/google/common/collect/ImmutableMap<Ljava/time/Instant;Lcom/draravan/jopt/config/types/WorkingHours;>;")]
+            public virtual ImmutableMap workingHoursMap()
+            {
+                ImmutableMap.Builder map = ImmutableMap.builder();
+                foreach (object hours in workingHours().toArray())
+                {
+                    map.put(((WorkingHours)hours).begin(), hours);
+                }
+                return map.build();
             }
         }
     }

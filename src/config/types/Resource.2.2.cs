@@ -1,6 +1,11 @@
 using IKVM.Attributes;
 using System;
 using System.Runtime.CompilerServices;
+using com.draravan.jopt.member.unit.pnd.depot.resource;
+using com.google.common.collect;
+using java.time;
+using java.util;
+using javax.measure;
 
 namespace com.draravan.jopt.config.types
 {
@@ -140,7 +145,7 @@ namespace com.draravan.jopt.config.types
             "value",
             "workingHours"
         })]
-        public com.google.common.collect.ImmutableList workingHours()
+        public override com.google.common.collect.ImmutableList workingHours()
         {
             // Returns the list built in the constructor. An ImmutableList cannot be modified by
             // callers, so there is no need to copy it.
@@ -475,6 +480,10 @@ namespace com.draravan.jopt.config.types
             this.qualificationsValue = Resource.Builder.getQualifications(builder).build();
             this.costFactorOverrideValue = Resource.Builder.getCostFactorOverride(builder);
             this.resourceDepotValue = Resource.Builder.getResourceDepot(builder);
+            this.capacityDegPerStopValue = Resource.Builder.getCapacityDegPerStop(builder).build();
+            this.minDegratedCapacityValue = Resource.Builder.getMinDegratedCapacity(builder).build();
+            this.co2emissionFactorValue = Resource.Builder.getCo2emissionFactor(builder);
+            this.maxPillarAfterHoursTimeValue = Resource.Builder.getMaxPillarAfterHoursTime(builder);
             // Optional attributes are pushed into the shim only when explicitly set on the
             // builder. Otherwise the shim supplies its default. Pushing unset values would
             // overwrite the defaults with zero or false.
@@ -717,6 +726,1270 @@ namespace com.draravan.jopt.config.types
         internal static Resource validateAccess(Resource resource)
         {
             return Resource.validate(resource);
+        }
+
+        private readonly com.google.common.collect.ImmutableList capacityDegPerStopValue;
+
+        private readonly com.google.common.collect.ImmutableList minDegratedCapacityValue;
+
+        private readonly java.lang.Double co2emissionFactorValue;
+
+        private readonly java.time.Duration maxPillarAfterHoursTimeValue;
+
+        // Set while a constructor runs, null afterwards.
+        private Resource.InitShim initShim;
+
+        private static Resource validate(Resource instance)
+        {
+            return instance;
+        }
+
+        private bool postFlexTimeOnlyOnOvertimeInitialize()
+        {
+            return base.postFlexTimeOnlyOnOvertime();
+        }
+
+        private double kilometerCostInitialize()
+        {
+            return base.kilometerCost();
+        }
+
+        private double hourCostInitialize()
+        {
+            return base.hourCost();
+        }
+
+        private double fixCostInitialize()
+        {
+            return base.fixCost();
+        }
+
+        private Duration preWorkDrivingTimeInitialize()
+        {
+            return base.preWorkDrivingTime();
+        }
+
+        private bool isReductionTimeIncludedInTotalWorkingTimeInitialize()
+        {
+            return base.isReductionTimeIncludedInTotalWorkingTime();
+        }
+
+        private bool isReductionTimeOnlyUsedForDrivingInitialize()
+        {
+            return base.isReductionTimeOnlyUsedForDriving();
+        }
+
+        private double skillEfficiencyFactorInitialize()
+        {
+            return base.skillEfficiencyFactor();
+        }
+
+        private Duration acceptableOvertimeInitialize()
+        {
+            return base.acceptableOvertime();
+        }
+
+        private Duration strictOvertimeInitialize()
+        {
+            return base.strictOvertime();
+        }
+
+        private Quantity acceptableOverdistanceInitialize()
+        {
+            return base.acceptableOverdistance();
+        }
+
+        private Quantity strictOverdistanceInitialize()
+        {
+            return base.strictOverdistance();
+        }
+
+        private double averageSpeedInitialize()
+        {
+            return base.averageSpeed();
+        }
+
+        private List constraintsInitialize()
+        {
+            return base.constraints();
+        }
+
+        private double connectionTimeEfficiencyFactorInitialize()
+        {
+            return base.connectionTimeEfficiencyFactor();
+        }
+
+        private double overallVisitDurationEfficiencyInitialize()
+        {
+            return base.overallVisitDurationEfficiency();
+        }
+
+        private ImmutableMap workingHoursMapInitialize()
+        {
+            return base.workingHoursMap();
+        }
+
+        /// <summary>
+        /// Gives each defaulted attribute, while the resource is built, the value set or else the
+        /// default; workingHoursMap is always derived.
+        /// </summary>
+        private sealed class InitShim
+        {
+            private readonly Resource resource;
+
+            private readonly InitSlot<bool> postFlexTimeOnlyOnOvertimeSlot = new InitSlot<bool>();
+
+            private readonly InitSlot<double> kilometerCostSlot = new InitSlot<double>();
+
+            private readonly InitSlot<double> hourCostSlot = new InitSlot<double>();
+
+            private readonly InitSlot<double> fixCostSlot = new InitSlot<double>();
+
+            private readonly InitSlot<Duration> preWorkDrivingTimeSlot = new InitSlot<Duration>();
+
+            private readonly InitSlot<bool> isReductionTimeIncludedInTotalWorkingTimeSlot = new InitSlot<bool>();
+
+            private readonly InitSlot<bool> isReductionTimeOnlyUsedForDrivingSlot = new InitSlot<bool>();
+
+            private readonly InitSlot<double> skillEfficiencyFactorSlot = new InitSlot<double>();
+
+            private readonly InitSlot<Duration> acceptableOvertimeSlot = new InitSlot<Duration>();
+
+            private readonly InitSlot<Duration> strictOvertimeSlot = new InitSlot<Duration>();
+
+            private readonly InitSlot<Quantity> acceptableOverdistanceSlot = new InitSlot<Quantity>();
+
+            private readonly InitSlot<Quantity> strictOverdistanceSlot = new InitSlot<Quantity>();
+
+            private readonly InitSlot<double> averageSpeedSlot = new InitSlot<double>();
+
+            private readonly InitSlot<List> constraintsSlot = new InitSlot<List>();
+
+            private readonly InitSlot<double> connectionTimeEfficiencyFactorSlot = new InitSlot<double>();
+
+            private readonly InitSlot<double> overallVisitDurationEfficiencySlot = new InitSlot<double>();
+
+            private readonly InitSlot<ImmutableMap> workingHoursMapSlot = new InitSlot<ImmutableMap>();
+
+            internal InitShim(Resource resource, InitShim unused)
+            {
+                this.resource = resource;
+            }
+
+            internal bool postFlexTimeOnlyOnOvertime()
+            {
+                return postFlexTimeOnlyOnOvertimeSlot.Get(resource.postFlexTimeOnlyOnOvertimeInitialize);
+            }
+
+            internal void postFlexTimeOnlyOnOvertime(bool value)
+            {
+                postFlexTimeOnlyOnOvertimeSlot.Set(value);
+            }
+
+            internal double kilometerCost()
+            {
+                return kilometerCostSlot.Get(resource.kilometerCostInitialize);
+            }
+
+            internal void kilometerCost(double value)
+            {
+                kilometerCostSlot.Set(value);
+            }
+
+            internal double hourCost()
+            {
+                return hourCostSlot.Get(resource.hourCostInitialize);
+            }
+
+            internal void hourCost(double value)
+            {
+                hourCostSlot.Set(value);
+            }
+
+            internal double fixCost()
+            {
+                return fixCostSlot.Get(resource.fixCostInitialize);
+            }
+
+            internal void fixCost(double value)
+            {
+                fixCostSlot.Set(value);
+            }
+
+            internal Duration preWorkDrivingTime()
+            {
+                return preWorkDrivingTimeSlot.Get(resource.preWorkDrivingTimeInitialize);
+            }
+
+            internal void preWorkDrivingTime(Duration value)
+            {
+                preWorkDrivingTimeSlot.Set(value);
+            }
+
+            internal bool isReductionTimeIncludedInTotalWorkingTime()
+            {
+                return isReductionTimeIncludedInTotalWorkingTimeSlot.Get(resource.isReductionTimeIncludedInTotalWorkingTimeInitialize);
+            }
+
+            internal void isReductionTimeIncludedInTotalWorkingTime(bool value)
+            {
+                isReductionTimeIncludedInTotalWorkingTimeSlot.Set(value);
+            }
+
+            internal bool isReductionTimeOnlyUsedForDriving()
+            {
+                return isReductionTimeOnlyUsedForDrivingSlot.Get(resource.isReductionTimeOnlyUsedForDrivingInitialize);
+            }
+
+            internal void isReductionTimeOnlyUsedForDriving(bool value)
+            {
+                isReductionTimeOnlyUsedForDrivingSlot.Set(value);
+            }
+
+            internal double skillEfficiencyFactor()
+            {
+                return skillEfficiencyFactorSlot.Get(resource.skillEfficiencyFactorInitialize);
+            }
+
+            internal void skillEfficiencyFactor(double value)
+            {
+                skillEfficiencyFactorSlot.Set(value);
+            }
+
+            internal Duration acceptableOvertime()
+            {
+                return acceptableOvertimeSlot.Get(resource.acceptableOvertimeInitialize);
+            }
+
+            internal void acceptableOvertime(Duration value)
+            {
+                acceptableOvertimeSlot.Set(value);
+            }
+
+            internal Duration strictOvertime()
+            {
+                return strictOvertimeSlot.Get(resource.strictOvertimeInitialize);
+            }
+
+            internal void strictOvertime(Duration value)
+            {
+                strictOvertimeSlot.Set(value);
+            }
+
+            internal Quantity acceptableOverdistance()
+            {
+                return acceptableOverdistanceSlot.Get(resource.acceptableOverdistanceInitialize);
+            }
+
+            internal void acceptableOverdistance(Quantity value)
+            {
+                acceptableOverdistanceSlot.Set(value);
+            }
+
+            internal Quantity strictOverdistance()
+            {
+                return strictOverdistanceSlot.Get(resource.strictOverdistanceInitialize);
+            }
+
+            internal void strictOverdistance(Quantity value)
+            {
+                strictOverdistanceSlot.Set(value);
+            }
+
+            internal double averageSpeed()
+            {
+                return averageSpeedSlot.Get(resource.averageSpeedInitialize);
+            }
+
+            internal void averageSpeed(double value)
+            {
+                averageSpeedSlot.Set(value);
+            }
+
+            internal List constraints()
+            {
+                return constraintsSlot.Get(resource.constraintsInitialize);
+            }
+
+            internal void constraints(List value)
+            {
+                constraintsSlot.Set(value);
+            }
+
+            internal double connectionTimeEfficiencyFactor()
+            {
+                return connectionTimeEfficiencyFactorSlot.Get(resource.connectionTimeEfficiencyFactorInitialize);
+            }
+
+            internal void connectionTimeEfficiencyFactor(double value)
+            {
+                connectionTimeEfficiencyFactorSlot.Set(value);
+            }
+
+            internal double overallVisitDurationEfficiency()
+            {
+                return overallVisitDurationEfficiencySlot.Get(resource.overallVisitDurationEfficiencyInitialize);
+            }
+
+            internal void overallVisitDurationEfficiency(double value)
+            {
+                overallVisitDurationEfficiencySlot.Set(value);
+            }
+
+            internal ImmutableMap workingHoursMap()
+            {
+                return workingHoursMapSlot.Get(resource.workingHoursMapInitialize);
+            }
+        }
+
+        public interface IdBuildStage
+        {
+            TypeBuildStage id(string id);
+        }
+
+        public interface TypeBuildStage
+        {
+            PositionBuildStage type(ResourceType type);
+        }
+
+        public interface PositionBuildStage
+        {
+            MaxTimeBuildStage position(Position position);
+        }
+
+        public interface MaxTimeBuildStage
+        {
+            MaxDistanceBuildStage maxTime(Duration maxTime);
+        }
+
+        public interface MaxDistanceBuildStage
+        {
+            BuildFinal maxDistance(Quantity maxDistance);
+        }
+
+        /// <summary>
+        /// The last stage: any optional attribute, then build.
+        /// </summary>
+        public interface BuildFinal
+        {
+            BuildFinal description(string description);
+
+            BuildFinal addWorkingHours(params WorkingHours[] elements);
+
+            BuildFinal destinationPosition(Position destinationPosition);
+
+            BuildFinal stayOutDefinition(StayOutDefinition stayOutDefinition);
+
+            BuildFinal stayOutCycleDefinition(StayOutCycleDefinition stayOutCycleDefinition);
+
+            BuildFinal stayOutPolicyTime(Duration stayOutPolicyTime);
+
+            BuildFinal stayOutPolicyDistance(Quantity stayOutPolicyDistance);
+
+            BuildFinal addCapacity(params double[] elements);
+
+            BuildFinal addInitialLoad(params double[] elements);
+
+            BuildFinal addMinimalLoad(params double[] elements);
+
+            BuildFinal addMaximalLoad(params double[] elements);
+
+            BuildFinal addCapacityDegPerStop(params double[] elements);
+
+            BuildFinal addMinDegratedCapacity(params double[] elements);
+
+            BuildFinal startReductionTimeDefinition(StartReductionTimeDefinition startReductionTimeDefinition);
+
+            BuildFinal startReductionTimePillarDefinition(StartReductionTimePillarDefinition startReductionTimePillarDefinition);
+
+            BuildFinal startReductionTimeIncludeDefinition(StartReductionTimeIncludeDefinition startReductionTimeIncludeDefinition);
+
+            BuildFinal flexTime(Duration flexTime);
+
+            BuildFinal postFlexTime(Duration postFlexTime);
+
+            BuildFinal overtimeLimit(Duration overtimeLimit);
+
+            BuildFinal maxDriveTimeFirstNode(Duration maxDriveTimeFirstNode);
+
+            BuildFinal maxDriveDistanceFirstNode(Quantity maxDriveDistanceFirstNode);
+
+            BuildFinal maxDriveTimeLastNode(Duration maxDriveTimeLastNode);
+
+            BuildFinal maxDriveDistanceLastNode(Quantity maxDriveDistanceLastNode);
+
+            BuildFinal maxPillarAfterHoursTime(Duration maxPillarAfterHoursTime);
+
+            BuildFinal co2emissionFactor(double co2emissionFactor);
+
+            BuildFinal addQualifications(params Qualification[] elements);
+
+            BuildFinal costFactorOverride(double costFactorOverride);
+
+            BuildFinal resourceDepot(IResourceDepot resourceDepot);
+
+            BuildFinal postFlexTimeOnlyOnOvertime(bool postFlexTimeOnlyOnOvertime);
+
+            BuildFinal kilometerCost(double kilometerCost);
+
+            BuildFinal hourCost(double hourCost);
+
+            BuildFinal fixCost(double fixCost);
+
+            BuildFinal preWorkDrivingTime(Duration preWorkDrivingTime);
+
+            BuildFinal isReductionTimeIncludedInTotalWorkingTime(bool isReductionTimeIncludedInTotalWorkingTime);
+
+            BuildFinal isReductionTimeOnlyUsedForDriving(bool isReductionTimeOnlyUsedForDriving);
+
+            BuildFinal skillEfficiencyFactor(double skillEfficiencyFactor);
+
+            BuildFinal acceptableOvertime(Duration acceptableOvertime);
+
+            BuildFinal strictOvertime(Duration strictOvertime);
+
+            BuildFinal acceptableOverdistance(Quantity acceptableOverdistance);
+
+            BuildFinal strictOverdistance(Quantity strictOverdistance);
+
+            BuildFinal averageSpeed(double averageSpeed);
+
+            BuildFinal constraints(params Constraint[] elements);
+
+            BuildFinal connectionTimeEfficiencyFactor(double connectionTimeEfficiencyFactor);
+
+            BuildFinal overallVisitDurationEfficiency(double overallVisitDurationEfficiency);
+
+            Resource build();
+        }
+
+        /// <summary>
+        /// Takes the required values stage by stage, then any optional attribute.
+        /// </summary>
+        [SourceFile(null)]
+        public sealed class Builder : java.lang.Object, IdBuildStage, TypeBuildStage, PositionBuildStage, MaxTimeBuildStage, MaxDistanceBuildStage, BuildFinal
+        {
+            private string idValue;
+
+            private string descriptionValue;
+
+            private ResourceType typeValue;
+
+            private Position positionValue;
+
+            private ImmutableList.Builder workingHoursValue = ImmutableList.builder();
+
+            private Duration maxTimeValue;
+
+            private Quantity maxDistanceValue;
+
+            private Position destinationValue;
+
+            private StayOutDefinition stayOutDefinitionValue;
+
+            private StayOutCycleDefinition stayOutCycleDefinitionValue;
+
+            private Duration stayOutPolicyTimeValue;
+
+            private Quantity stayOutPolicyDistanceValue;
+
+            private ImmutableList.Builder capacityListValue = ImmutableList.builder();
+
+            private ImmutableList.Builder initialLoadListValue = ImmutableList.builder();
+
+            private ImmutableList.Builder minimalLoadListValue = ImmutableList.builder();
+
+            private ImmutableList.Builder maximalLoadListValue = ImmutableList.builder();
+
+            private ImmutableList.Builder capacityDegPerStopValue = ImmutableList.builder();
+
+            private ImmutableList.Builder minDegratedCapacityValue = ImmutableList.builder();
+
+            private StartReductionTimeDefinition startReductionTimeDefinitionValue;
+
+            private StartReductionTimePillarDefinition startReductionTimePillarDefinitionValue;
+
+            private StartReductionTimeIncludeDefinition startReductionTimeIncludeDefinitionValue;
+
+            private Duration flexTimeValue;
+
+            private Duration postFlexTimeValue;
+
+            private Duration overtimeLimitValue;
+
+            private Duration firstElementDriveTimeValue;
+
+            private Quantity firstElementDriveDistanceValue;
+
+            private Duration lastElementDriveTimeValue;
+
+            private Quantity lastElementDriveDistanceValue;
+
+            private Duration maxPillarAfterHoursTimeValue;
+
+            private java.lang.Double co2emissionFactorValue;
+
+            private ImmutableList.Builder qualificationsValue = ImmutableList.builder();
+
+            private java.lang.Double costFactorOverrideValue;
+
+            private IResourceDepot resourceDepotValue;
+
+            private bool postFlexTimeOnlyOnOvertimeIsSet;
+
+            private bool postFlexTimeOnlyOnOvertimeValue;
+
+            private bool kilometerCostIsSet;
+
+            private double kilometerCostValue;
+
+            private bool hourCostIsSet;
+
+            private double hourCostValue;
+
+            private bool fixCostIsSet;
+
+            private double fixCostValue;
+
+            private bool preWorkDrivingTimeIsSet;
+
+            private Duration preWorkDrivingTimeValue;
+
+            private bool isReductionTimeIncludedInTotalWorkingTimeIsSet;
+
+            private bool isReductionTimeIncludedInTotalWorkingTimeValue;
+
+            private bool isReductionTimeOnlyUsedForDrivingIsSet;
+
+            private bool isReductionTimeOnlyUsedForDrivingValue;
+
+            private bool skillEfficiencyFactorIsSet;
+
+            private double skillEfficiencyFactorValue;
+
+            private bool acceptableOvertimeIsSet;
+
+            private Duration acceptableOvertimeValue;
+
+            private bool strictOvertimeIsSet;
+
+            private Duration strictOvertimeValue;
+
+            private bool acceptableOverdistanceIsSet;
+
+            private Quantity acceptableOverdistanceValue;
+
+            private bool strictOverdistanceIsSet;
+
+            private Quantity strictOverdistanceValue;
+
+            private bool averageSpeedIsSet;
+
+            private double averageSpeedValue;
+
+            private bool constraintsIsSet;
+
+            private List constraintsValue;
+
+            private bool connectionTimeEfficiencyFactorIsSet;
+
+            private double connectionTimeEfficiencyFactorValue;
+
+            private bool overallVisitDurationEfficiencyIsSet;
+
+            private double overallVisitDurationEfficiencyValue;
+
+            internal Builder(Builder unused)
+            {
+            }
+
+            public TypeBuildStage id(string id)
+            {
+                idValue = id;
+                return this;
+            }
+
+            public PositionBuildStage type(ResourceType type)
+            {
+                typeValue = type;
+                return this;
+            }
+
+            public MaxTimeBuildStage position(Position position)
+            {
+                positionValue = position;
+                return this;
+            }
+
+            public MaxDistanceBuildStage maxTime(Duration maxTime)
+            {
+                maxTimeValue = maxTime;
+                return this;
+            }
+
+            public BuildFinal maxDistance(Quantity maxDistance)
+            {
+                maxDistanceValue = maxDistance;
+                return this;
+            }
+
+            public BuildFinal description(string description)
+            {
+                descriptionValue = description;
+                return this;
+            }
+
+            /// <summary>
+            /// Appends to the list, in the order given.
+            /// </summary>
+            public BuildFinal addWorkingHours(params WorkingHours[] elements)
+            {
+                foreach (WorkingHours element in elements)
+                {
+                    workingHoursValue.add(element);
+                }
+                return this;
+            }
+
+            public BuildFinal destinationPosition(Position destinationPosition)
+            {
+                destinationValue = destinationPosition;
+                return this;
+            }
+
+            public BuildFinal stayOutDefinition(StayOutDefinition stayOutDefinition)
+            {
+                stayOutDefinitionValue = stayOutDefinition;
+                return this;
+            }
+
+            public BuildFinal stayOutCycleDefinition(StayOutCycleDefinition stayOutCycleDefinition)
+            {
+                stayOutCycleDefinitionValue = stayOutCycleDefinition;
+                return this;
+            }
+
+            public BuildFinal stayOutPolicyTime(Duration stayOutPolicyTime)
+            {
+                stayOutPolicyTimeValue = stayOutPolicyTime;
+                return this;
+            }
+
+            public BuildFinal stayOutPolicyDistance(Quantity stayOutPolicyDistance)
+            {
+                stayOutPolicyDistanceValue = stayOutPolicyDistance;
+                return this;
+            }
+
+            /// <summary>
+            /// Appends to the list, in the order given.
+            /// </summary>
+            public BuildFinal addCapacity(params double[] elements)
+            {
+                foreach (double element in elements)
+                {
+                    capacityListValue.add(java.lang.Double.valueOf(element));
+                }
+                return this;
+            }
+
+            /// <summary>
+            /// Appends to the list, in the order given.
+            /// </summary>
+            public BuildFinal addInitialLoad(params double[] elements)
+            {
+                foreach (double element in elements)
+                {
+                    initialLoadListValue.add(java.lang.Double.valueOf(element));
+                }
+                return this;
+            }
+
+            /// <summary>
+            /// Appends to the list, in the order given.
+            /// </summary>
+            public BuildFinal addMinimalLoad(params double[] elements)
+            {
+                foreach (double element in elements)
+                {
+                    minimalLoadListValue.add(java.lang.Double.valueOf(element));
+                }
+                return this;
+            }
+
+            /// <summary>
+            /// Appends to the list, in the order given.
+            /// </summary>
+            public BuildFinal addMaximalLoad(params double[] elements)
+            {
+                foreach (double element in elements)
+                {
+                    maximalLoadListValue.add(java.lang.Double.valueOf(element));
+                }
+                return this;
+            }
+
+            /// <summary>
+            /// Appends to the list, in the order given.
+            /// </summary>
+            public BuildFinal addCapacityDegPerStop(params double[] elements)
+            {
+                foreach (double element in elements)
+                {
+                    capacityDegPerStopValue.add(java.lang.Double.valueOf(element));
+                }
+                return this;
+            }
+
+            /// <summary>
+            /// Appends to the list, in the order given.
+            /// </summary>
+            public BuildFinal addMinDegratedCapacity(params double[] elements)
+            {
+                foreach (double element in elements)
+                {
+                    minDegratedCapacityValue.add(java.lang.Double.valueOf(element));
+                }
+                return this;
+            }
+
+            public BuildFinal startReductionTimeDefinition(StartReductionTimeDefinition startReductionTimeDefinition)
+            {
+                startReductionTimeDefinitionValue = startReductionTimeDefinition;
+                return this;
+            }
+
+            public BuildFinal startReductionTimePillarDefinition(StartReductionTimePillarDefinition startReductionTimePillarDefinition)
+            {
+                startReductionTimePillarDefinitionValue = startReductionTimePillarDefinition;
+                return this;
+            }
+
+            public BuildFinal startReductionTimeIncludeDefinition(StartReductionTimeIncludeDefinition startReductionTimeIncludeDefinition)
+            {
+                startReductionTimeIncludeDefinitionValue = startReductionTimeIncludeDefinition;
+                return this;
+            }
+
+            public BuildFinal flexTime(Duration flexTime)
+            {
+                flexTimeValue = flexTime;
+                return this;
+            }
+
+            public BuildFinal postFlexTime(Duration postFlexTime)
+            {
+                postFlexTimeValue = postFlexTime;
+                return this;
+            }
+
+            public BuildFinal overtimeLimit(Duration overtimeLimit)
+            {
+                overtimeLimitValue = overtimeLimit;
+                return this;
+            }
+
+            public BuildFinal maxDriveTimeFirstNode(Duration maxDriveTimeFirstNode)
+            {
+                firstElementDriveTimeValue = maxDriveTimeFirstNode;
+                return this;
+            }
+
+            public BuildFinal maxDriveDistanceFirstNode(Quantity maxDriveDistanceFirstNode)
+            {
+                firstElementDriveDistanceValue = maxDriveDistanceFirstNode;
+                return this;
+            }
+
+            public BuildFinal maxDriveTimeLastNode(Duration maxDriveTimeLastNode)
+            {
+                lastElementDriveTimeValue = maxDriveTimeLastNode;
+                return this;
+            }
+
+            public BuildFinal maxDriveDistanceLastNode(Quantity maxDriveDistanceLastNode)
+            {
+                lastElementDriveDistanceValue = maxDriveDistanceLastNode;
+                return this;
+            }
+
+            public BuildFinal maxPillarAfterHoursTime(Duration maxPillarAfterHoursTime)
+            {
+                maxPillarAfterHoursTimeValue = maxPillarAfterHoursTime;
+                return this;
+            }
+
+            public BuildFinal co2emissionFactor(double co2emissionFactor)
+            {
+                co2emissionFactorValue = java.lang.Double.valueOf(co2emissionFactor);
+                return this;
+            }
+
+            /// <summary>
+            /// Appends to the list, in the order given.
+            /// </summary>
+            public BuildFinal addQualifications(params Qualification[] elements)
+            {
+                foreach (Qualification element in elements)
+                {
+                    qualificationsValue.add(element);
+                }
+                return this;
+            }
+
+            public BuildFinal costFactorOverride(double costFactorOverride)
+            {
+                costFactorOverrideValue = java.lang.Double.valueOf(costFactorOverride);
+                return this;
+            }
+
+            public BuildFinal resourceDepot(IResourceDepot resourceDepot)
+            {
+                resourceDepotValue = resourceDepot;
+                return this;
+            }
+
+            public BuildFinal postFlexTimeOnlyOnOvertime(bool postFlexTimeOnlyOnOvertime)
+            {
+                postFlexTimeOnlyOnOvertimeValue = postFlexTimeOnlyOnOvertime;
+                postFlexTimeOnlyOnOvertimeIsSet = true;
+                return this;
+            }
+
+            public BuildFinal kilometerCost(double kilometerCost)
+            {
+                kilometerCostValue = kilometerCost;
+                kilometerCostIsSet = true;
+                return this;
+            }
+
+            public BuildFinal hourCost(double hourCost)
+            {
+                hourCostValue = hourCost;
+                hourCostIsSet = true;
+                return this;
+            }
+
+            public BuildFinal fixCost(double fixCost)
+            {
+                fixCostValue = fixCost;
+                fixCostIsSet = true;
+                return this;
+            }
+
+            public BuildFinal preWorkDrivingTime(Duration preWorkDrivingTime)
+            {
+                preWorkDrivingTimeValue = preWorkDrivingTime;
+                preWorkDrivingTimeIsSet = true;
+                return this;
+            }
+
+            public BuildFinal isReductionTimeIncludedInTotalWorkingTime(bool isReductionTimeIncludedInTotalWorkingTime)
+            {
+                isReductionTimeIncludedInTotalWorkingTimeValue = isReductionTimeIncludedInTotalWorkingTime;
+                isReductionTimeIncludedInTotalWorkingTimeIsSet = true;
+                return this;
+            }
+
+            public BuildFinal isReductionTimeOnlyUsedForDriving(bool isReductionTimeOnlyUsedForDriving)
+            {
+                isReductionTimeOnlyUsedForDrivingValue = isReductionTimeOnlyUsedForDriving;
+                isReductionTimeOnlyUsedForDrivingIsSet = true;
+                return this;
+            }
+
+            public BuildFinal skillEfficiencyFactor(double skillEfficiencyFactor)
+            {
+                skillEfficiencyFactorValue = skillEfficiencyFactor;
+                skillEfficiencyFactorIsSet = true;
+                return this;
+            }
+
+            public BuildFinal acceptableOvertime(Duration acceptableOvertime)
+            {
+                acceptableOvertimeValue = acceptableOvertime;
+                acceptableOvertimeIsSet = true;
+                return this;
+            }
+
+            public BuildFinal strictOvertime(Duration strictOvertime)
+            {
+                strictOvertimeValue = strictOvertime;
+                strictOvertimeIsSet = true;
+                return this;
+            }
+
+            public BuildFinal acceptableOverdistance(Quantity acceptableOverdistance)
+            {
+                acceptableOverdistanceValue = acceptableOverdistance;
+                acceptableOverdistanceIsSet = true;
+                return this;
+            }
+
+            public BuildFinal strictOverdistance(Quantity strictOverdistance)
+            {
+                strictOverdistanceValue = strictOverdistance;
+                strictOverdistanceIsSet = true;
+                return this;
+            }
+
+            public BuildFinal averageSpeed(double averageSpeed)
+            {
+                averageSpeedValue = averageSpeed;
+                averageSpeedIsSet = true;
+                return this;
+            }
+
+            public BuildFinal constraints(params Constraint[] elements)
+            {
+                constraintsValue = ImmutableList.builder().addAll(Arrays.asList(elements)).build();
+                constraintsIsSet = true;
+                return this;
+            }
+
+            public BuildFinal connectionTimeEfficiencyFactor(double connectionTimeEfficiencyFactor)
+            {
+                connectionTimeEfficiencyFactorValue = connectionTimeEfficiencyFactor;
+                connectionTimeEfficiencyFactorIsSet = true;
+                return this;
+            }
+
+            public BuildFinal overallVisitDurationEfficiency(double overallVisitDurationEfficiency)
+            {
+                overallVisitDurationEfficiencyValue = overallVisitDurationEfficiency;
+                overallVisitDurationEfficiencyIsSet = true;
+                return this;
+            }
+
+            public Resource build()
+            {
+                return validateAccess(new Resource(this, null));
+            }
+
+            internal static string getId(Builder builder)
+            {
+                return builder.idValue;
+            }
+
+            internal static string getDescription(Builder builder)
+            {
+                return builder.descriptionValue;
+            }
+
+            internal static ResourceType getType(Builder builder)
+            {
+                return builder.typeValue;
+            }
+
+            internal static Position getPosition(Builder builder)
+            {
+                return builder.positionValue;
+            }
+
+            internal static ImmutableList.Builder getWorkingHours(Builder builder)
+            {
+                return builder.workingHoursValue;
+            }
+
+            internal static Duration getMaxTime(Builder builder)
+            {
+                return builder.maxTimeValue;
+            }
+
+            internal static Quantity getMaxDistance(Builder builder)
+            {
+                return builder.maxDistanceValue;
+            }
+
+            internal static Position getDestination(Builder builder)
+            {
+                return builder.destinationValue;
+            }
+
+            internal static StayOutDefinition getStayOutDefinition(Builder builder)
+            {
+                return builder.stayOutDefinitionValue;
+            }
+
+            internal static StayOutCycleDefinition getStayOutCycleDefinition(Builder builder)
+            {
+                return builder.stayOutCycleDefinitionValue;
+            }
+
+            internal static Duration getStayOutPolicyTime(Builder builder)
+            {
+                return builder.stayOutPolicyTimeValue;
+            }
+
+            internal static Quantity getStayOutPolicyDistance(Builder builder)
+            {
+                return builder.stayOutPolicyDistanceValue;
+            }
+
+            internal static ImmutableList.Builder getCapacityList(Builder builder)
+            {
+                return builder.capacityListValue;
+            }
+
+            internal static ImmutableList.Builder getInitialLoadList(Builder builder)
+            {
+                return builder.initialLoadListValue;
+            }
+
+            internal static ImmutableList.Builder getMinimalLoadList(Builder builder)
+            {
+                return builder.minimalLoadListValue;
+            }
+
+            internal static ImmutableList.Builder getMaximalLoadList(Builder builder)
+            {
+                return builder.maximalLoadListValue;
+            }
+
+            internal static ImmutableList.Builder getCapacityDegPerStop(Builder builder)
+            {
+                return builder.capacityDegPerStopValue;
+            }
+
+            internal static ImmutableList.Builder getMinDegratedCapacity(Builder builder)
+            {
+                return builder.minDegratedCapacityValue;
+            }
+
+            internal static StartReductionTimeDefinition getStartReductionTimeDefinition(Builder builder)
+            {
+                return builder.startReductionTimeDefinitionValue;
+            }
+
+            internal static StartReductionTimePillarDefinition getStartReductionTimePillarDefinition(Builder builder)
+            {
+                return builder.startReductionTimePillarDefinitionValue;
+            }
+
+            internal static StartReductionTimeIncludeDefinition getStartReductionTimeIncludeDefinition(Builder builder)
+            {
+                return builder.startReductionTimeIncludeDefinitionValue;
+            }
+
+            internal static Duration getFlexTime(Builder builder)
+            {
+                return builder.flexTimeValue;
+            }
+
+            internal static Duration getPostFlexTime(Builder builder)
+            {
+                return builder.postFlexTimeValue;
+            }
+
+            internal static Duration getOvertimeLimit(Builder builder)
+            {
+                return builder.overtimeLimitValue;
+            }
+
+            internal static Duration getFirstElementDriveTime(Builder builder)
+            {
+                return builder.firstElementDriveTimeValue;
+            }
+
+            internal static Quantity getFirstElementDriveDistance(Builder builder)
+            {
+                return builder.firstElementDriveDistanceValue;
+            }
+
+            internal static Duration getLastElementDriveTime(Builder builder)
+            {
+                return builder.lastElementDriveTimeValue;
+            }
+
+            internal static Quantity getLastElementDriveDistance(Builder builder)
+            {
+                return builder.lastElementDriveDistanceValue;
+            }
+
+            internal static Duration getMaxPillarAfterHoursTime(Builder builder)
+            {
+                return builder.maxPillarAfterHoursTimeValue;
+            }
+
+            internal static java.lang.Double getCo2emissionFactor(Builder builder)
+            {
+                return builder.co2emissionFactorValue;
+            }
+
+            internal static ImmutableList.Builder getQualifications(Builder builder)
+            {
+                return builder.qualificationsValue;
+            }
+
+            internal static java.lang.Double getCostFactorOverride(Builder builder)
+            {
+                return builder.costFactorOverrideValue;
+            }
+
+            internal static IResourceDepot getResourceDepot(Builder builder)
+            {
+                return builder.resourceDepotValue;
+            }
+
+            internal static bool hasPostFlexTimeOnlyOnOvertime(Builder builder)
+            {
+                return builder.postFlexTimeOnlyOnOvertimeIsSet;
+            }
+
+            internal static bool getPostFlexTimeOnlyOnOvertime(Builder builder)
+            {
+                return builder.postFlexTimeOnlyOnOvertimeValue;
+            }
+
+            internal static bool hasKilometerCost(Builder builder)
+            {
+                return builder.kilometerCostIsSet;
+            }
+
+            internal static double getKilometerCost(Builder builder)
+            {
+                return builder.kilometerCostValue;
+            }
+
+            internal static bool hasHourCost(Builder builder)
+            {
+                return builder.hourCostIsSet;
+            }
+
+            internal static double getHourCost(Builder builder)
+            {
+                return builder.hourCostValue;
+            }
+
+            internal static bool hasFixCost(Builder builder)
+            {
+                return builder.fixCostIsSet;
+            }
+
+            internal static double getFixCost(Builder builder)
+            {
+                return builder.fixCostValue;
+            }
+
+            internal static bool hasPreWorkDrivingTime(Builder builder)
+            {
+                return builder.preWorkDrivingTimeIsSet;
+            }
+
+            internal static Duration getPreWorkDrivingTime(Builder builder)
+            {
+                return builder.preWorkDrivingTimeValue;
+            }
+
+            internal static bool hasIsReductionTimeIncludedInTotalWorkingTime(Builder builder)
+            {
+                return builder.isReductionTimeIncludedInTotalWorkingTimeIsSet;
+            }
+
+            internal static bool getIsReductionTimeIncludedInTotalWorkingTime(Builder builder)
+            {
+                return builder.isReductionTimeIncludedInTotalWorkingTimeValue;
+            }
+
+            internal static bool hasIsReductionTimeOnlyUsedForDriving(Builder builder)
+            {
+                return builder.isReductionTimeOnlyUsedForDrivingIsSet;
+            }
+
+            internal static bool getIsReductionTimeOnlyUsedForDriving(Builder builder)
+            {
+                return builder.isReductionTimeOnlyUsedForDrivingValue;
+            }
+
+            internal static bool hasSkillEfficiencyFactor(Builder builder)
+            {
+                return builder.skillEfficiencyFactorIsSet;
+            }
+
+            internal static double getSkillEfficiencyFactor(Builder builder)
+            {
+                return builder.skillEfficiencyFactorValue;
+            }
+
+            internal static bool hasAcceptableOvertime(Builder builder)
+            {
+                return builder.acceptableOvertimeIsSet;
+            }
+
+            internal static Duration getAcceptableOvertime(Builder builder)
+            {
+                return builder.acceptableOvertimeValue;
+            }
+
+            internal static bool hasStrictOvertime(Builder builder)
+            {
+                return builder.strictOvertimeIsSet;
+            }
+
+            internal static Duration getStrictOvertime(Builder builder)
+            {
+                return builder.strictOvertimeValue;
+            }
+
+            internal static bool hasAcceptableOverdistance(Builder builder)
+            {
+                return builder.acceptableOverdistanceIsSet;
+            }
+
+            internal static Quantity getAcceptableOverdistance(Builder builder)
+            {
+                return builder.acceptableOverdistanceValue;
+            }
+
+            internal static bool hasStrictOverdistance(Builder builder)
+            {
+                return builder.strictOverdistanceIsSet;
+            }
+
+            internal static Quantity getStrictOverdistance(Builder builder)
+            {
+                return builder.strictOverdistanceValue;
+            }
+
+            internal static bool hasAverageSpeed(Builder builder)
+            {
+                return builder.averageSpeedIsSet;
+            }
+
+            internal static double getAverageSpeed(Builder builder)
+            {
+                return builder.averageSpeedValue;
+            }
+
+            internal static bool hasConstraints(Builder builder)
+            {
+                return builder.constraintsIsSet;
+            }
+
+            internal static List getConstraints(Builder builder)
+            {
+                return builder.constraintsValue;
+            }
+
+            internal static bool hasConnectionTimeEfficiencyFactor(Builder builder)
+            {
+                return builder.connectionTimeEfficiencyFactorIsSet;
+            }
+
+            internal static double getConnectionTimeEfficiencyFactor(Builder builder)
+            {
+                return builder.connectionTimeEfficiencyFactorValue;
+            }
+
+            internal static bool hasOverallVisitDurationEfficiency(Builder builder)
+            {
+                return builder.overallVisitDurationEfficiencyIsSet;
+            }
+
+            internal static double getOverallVisitDurationEfficiency(Builder builder)
+            {
+                return builder.overallVisitDurationEfficiencyValue;
+            }
         }
     }
 }

@@ -103,7 +103,7 @@ namespace com.draravan.jopt.config.types
             value = "capacity")]
         public ImmutableList @capacity()
         {
-            return this.capacityValue;
+            return this.capacityListValue;
         }
 
         /// <summary>
@@ -180,7 +180,7 @@ namespace com.draravan.jopt.config.types
         {
             // An unset destination is stored as null and reported as an empty Optional. It is not
             // replaced by the start position here.
-            return Optional.@ofNullable(this.destinationPositionValue);
+            return Optional.@ofNullable(this.destinationValue);
         }
 
         // override
@@ -258,7 +258,7 @@ namespace com.draravan.jopt.config.types
             value = "initialLoad")]
         public ImmutableList @initialLoad()
         {
-            return this.initialLoadValue;
+            return this.initialLoadListValue;
         }
 
         // override
@@ -340,7 +340,7 @@ namespace com.draravan.jopt.config.types
         public sealed override Optional maxDriveDistanceFirstNode()
         {
             // An absent limit is stored as null and returned as an empty Optional.
-            return Optional.@ofNullable(this.maxDriveDistanceFirstNodeValue);
+            return Optional.@ofNullable(this.firstElementDriveDistanceValue);
         }
 
         // override
@@ -351,7 +351,7 @@ namespace com.draravan.jopt.config.types
         public sealed override Optional maxDriveDistanceLastNode()
         {
             // An absent limit is stored as null and returned as an empty Optional.
-            return Optional.@ofNullable(this.maxDriveDistanceLastNodeValue);
+            return Optional.@ofNullable(this.lastElementDriveDistanceValue);
         }
 
         // override
@@ -365,7 +365,7 @@ namespace com.draravan.jopt.config.types
         {
             // An absent limit comes back as an empty Optional. A present one is written as a
             // duration string.
-            return Optional.@ofNullable(this.maxDriveTimeFirstNodeValue);
+            return Optional.@ofNullable(this.firstElementDriveTimeValue);
         }
 
         // override
@@ -379,7 +379,7 @@ namespace com.draravan.jopt.config.types
         {
             // An absent limit comes back as an empty Optional. A present one is written as a
             // duration string.
-            return Optional.@ofNullable(this.maxDriveTimeLastNodeValue);
+            return Optional.@ofNullable(this.lastElementDriveTimeValue);
         }
 
         // override
