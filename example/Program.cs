@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using com.draravan.jopt.config.json.types;
 using com.draravan.jopt.config.types;
 using com.draravan.jopt.framework.Planning.Grouping;
 using com.draravan.jopt.framework.Planning.State;
@@ -43,6 +44,16 @@ namespace Example
                 + ", capacity " + resource.capacity() + ", km cost " + resource.kilometerCost() + ", working hours by begin: " + resource.workingHoursMap().size());
             Console.WriteLine("  defaults: hour cost " + resource.hourCost() + ", average speed " + resource.averageSpeed() + ", strict overtime "
                 + resource.strictOvertime() + ", strict overdistance " + resource.strictOverdistance() + ", flex time " + resource.flexTime());
+
+            // A JSON config with a creator and a document-store persistence setting left at its defaults.
+            var mongo = MongoOptimizationPersistenceSetting.builder().build();
+            JSONConfig config = JSONConfig.builder().creatorSetting(CreatorSetting.builder().creator("planner").build())
+                .persistenceSetting(OptimizationPersistenceSetting.builder().mongoSettings(mongo).build()).build();
+            Console.WriteLine("JSON config: time-out " + config.timeOut() + ", creator " + ((CreatorSetting)config.creatorSetting().get()).creator()
+                + ", key setting " + config.keySetting());
+            Console.WriteLine("  persistence defaults: enabled " + mongo.enablePersistence() + ", secret \"" + mongo.secret() + "\", expiry " + mongo.expiry()
+                + ", save only result " + mongo.optimizationPersistenceStratgySetting().saveOnlyResult() + ", save progress "
+                + mongo.streamPersistenceStratgySetting().saveProgress());
 
             // Planning: a state with a tracked usage, four stops and their candidates.
             var state = new RoutingState();
