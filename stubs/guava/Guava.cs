@@ -64,8 +64,6 @@ namespace com.google.common.collect
 
         public int size() => entries.Count;
 
-        public object put(object key, object value) => throw new java.lang.UnsupportedOperationException();
-
         public void clear() => throw new java.lang.UnsupportedOperationException();
 
         public sealed class Builder : java.lang.Object

@@ -61,13 +61,12 @@ namespace java.lang
                 case null: return "null";
                 case bool b: return b ? "true" : "false";
                 case double d: return Double.toString(d);
-                case float f: return Double.toString(f);
                 default: return obj.ToString();
             }
         }
     }
 
-    public sealed class Double : Object, Comparable
+    public sealed class Double : Object
     {
         private readonly double value;
 
@@ -77,8 +76,6 @@ namespace java.lang
         }
 
         public static Double valueOf(double d) => new Double(d);
-
-        public double doubleValue() => value;
 
         /// <summary>Total order: -0.0 before 0.0, NaN after every number and equal to itself.</summary>
         public static int compare(double d1, double d2)
@@ -129,8 +126,6 @@ namespace java.lang
             return (d < 0 ? "-" : "") + digits[0] + "." + (digits.Length > 1 ? digits.Substring(1) : "0") + "E" + exponent;
         }
 
-        public int compareTo(object obj) => compare(value, ((Double)obj).value);
-
         public override bool equals(object obj) => obj is Double other && compare(value, other.value) == 0;
 
         public override int hashCode() => hashCode(value);
@@ -168,10 +163,6 @@ namespace java.lang
         public StringBuilder append(double d) => append(Double.toString(d));
 
         public StringBuilder append(int i) => append(i.ToString(CultureInfo.InvariantCulture));
-
-        public StringBuilder append(long l) => append(l.ToString(CultureInfo.InvariantCulture));
-
-        public StringBuilder append(bool b) => append(b ? "true" : "false");
 
         public override string toString() => text.ToString();
     }

@@ -175,8 +175,6 @@ namespace java.util
 
     public interface Map
     {
-        object put(object key, object value);
-
         object get(object key);
 
         int size();
@@ -187,13 +185,6 @@ namespace java.util
     public class HashMap : java.lang.Object, Map
     {
         private readonly Dictionary<object, object> entries = new Dictionary<object, object>();
-
-        public object put(object key, object value)
-        {
-            entries.TryGetValue(key, out object previous);
-            entries[key] = value;
-            return previous;
-        }
 
         public object get(object key) => entries.TryGetValue(key, out object value) ? value : null;
 
@@ -215,15 +206,11 @@ namespace java.util
 
         public static Optional empty() => EMPTY;
 
-        public static Optional of(object value) => new Optional(Objects.requireNonNull(value, "value"));
-
         public static Optional ofNullable(object value) => value == null ? EMPTY : new Optional(value);
 
         public bool isPresent() => value != null;
 
         public object get() => value ?? throw new NoSuchElementException("No value present");
-
-        public object orElse(object other) => value ?? other;
 
         public override bool equals(object obj) => obj is Optional other && Objects.equals(value, other.value);
 
