@@ -1,4 +1,4 @@
-// Stand-in for Jackson's annotations: markers that keep the JSON mapping the code declares. Each takes
+// Stand-in for Jackson's annotations and Swagger's Schema: markers that keep the JSON mapping the code declares. Each takes
 // IKVM's raw form (an object[] of the annotation's values) and the named form.
 using System;
 

@@ -1,4 +1,4 @@
-// Stand-in for IKVM's java.time: only the members this library calls, with Java's rules and texts.
+// Stand-in for IKVM's java.time and java.io: only the members this library calls, with Java's rules and texts.
 using System.Globalization;
 
 namespace java.time
