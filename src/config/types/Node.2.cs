@@ -484,10 +484,7 @@ namespace com.draravan.jopt.config.types
 			/// </summary>
 			public BuildFinal addLoad(params double[] elements)
 			{
-				foreach (double element in elements)
-				{
-					loadValue.add(java.lang.Double.valueOf(element));
-				}
+				DoubleLists.AddAll(loadValue, elements);
 				return this;
 			}
 

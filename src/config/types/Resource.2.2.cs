@@ -1386,10 +1386,7 @@ namespace com.draravan.jopt.config.types
             /// </summary>
             public BuildFinal addCapacity(params double[] elements)
             {
-                foreach (double element in elements)
-                {
-                    capacityListValue.add(java.lang.Double.valueOf(element));
-                }
+                DoubleLists.AddAll(capacityListValue, elements);
                 return this;
             }
 
@@ -1398,10 +1395,7 @@ namespace com.draravan.jopt.config.types
             /// </summary>
             public BuildFinal addInitialLoad(params double[] elements)
             {
-                foreach (double element in elements)
-                {
-                    initialLoadListValue.add(java.lang.Double.valueOf(element));
-                }
+                DoubleLists.AddAll(initialLoadListValue, elements);
                 return this;
             }
 
@@ -1410,10 +1404,7 @@ namespace com.draravan.jopt.config.types
             /// </summary>
             public BuildFinal addMinimalLoad(params double[] elements)
             {
-                foreach (double element in elements)
-                {
-                    minimalLoadListValue.add(java.lang.Double.valueOf(element));
-                }
+                DoubleLists.AddAll(minimalLoadListValue, elements);
                 return this;
             }
 
@@ -1422,10 +1413,7 @@ namespace com.draravan.jopt.config.types
             /// </summary>
             public BuildFinal addMaximalLoad(params double[] elements)
             {
-                foreach (double element in elements)
-                {
-                    maximalLoadListValue.add(java.lang.Double.valueOf(element));
-                }
+                DoubleLists.AddAll(maximalLoadListValue, elements);
                 return this;
             }
 
@@ -1434,10 +1422,7 @@ namespace com.draravan.jopt.config.types
             /// </summary>
             public BuildFinal addCapacityDegPerStop(params double[] elements)
             {
-                foreach (double element in elements)
-                {
-                    capacityDegPerStopValue.add(java.lang.Double.valueOf(element));
-                }
+                DoubleLists.AddAll(capacityDegPerStopValue, elements);
                 return this;
             }
 
@@ -1446,10 +1431,7 @@ namespace com.draravan.jopt.config.types
             /// </summary>
             public BuildFinal addMinDegratedCapacity(params double[] elements)
             {
-                foreach (double element in elements)
-                {
-                    minDegratedCapacityValue.add(java.lang.Double.valueOf(element));
-                }
+                DoubleLists.AddAll(minDegratedCapacityValue, elements);
                 return this;
             }
 
