@@ -59,14 +59,15 @@ namespace Routing.Tests
         }
 
         [Fact]
-        public void ContainsElementRemovesTheElementItFinds()
+        public void ContainsElementLeavesTheElementsAsTheyAre()
         {
             Element a = new Element("a");
             var state = State("s", a);
 
             Assert.True(state.ContainsElement(a));
-            Assert.False(state.ContainsElement(a));
-            Assert.Equal(0, state.GetElements().size());
+            Assert.True(state.ContainsElement(a));
+            Assert.False(state.ContainsElement(new Element("b")));
+            Assert.Equal(1, state.GetElements().size());
         }
 
         [Fact]

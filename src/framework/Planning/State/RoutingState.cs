@@ -116,17 +116,14 @@ namespace com.draravan.jopt.framework.Planning.State
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public bool CanAccept(RouteCandidate n)
 		{
-			// Adds the candidate and returns the result of the list add, so with ArrayList this is
-			// always true.
-			return candidates.add((Object)n);
+			// Adds the candidate unless it is already held, and returns whether it was added.
+			return !candidates.contains((Object)n) && candidates.add((Object)n);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public bool ContainsElement(IOptimizationElement ioe)
 		{
-			// Removes the first matching element as a side effect and returns whether one was
-			// found.
-			return elements.remove((Object)ioe);
+			return elements.contains((Object)ioe);
 		}
 
 		[Signature("(Ljava/util/List<Lcom/draravan/jopt/member/unit/resource/IResource;>;)V")]
