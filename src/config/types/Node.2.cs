@@ -631,247 +631,247 @@ namespace com.draravan.jopt.config.types
 				return ValidateNode(new Node(this, null));
 			}
 
-			internal static string hcj(Builder builder)
+			internal static string getId(Builder builder)
 			{
 				return builder.idValue;
 			}
 
-			internal static string hck(Builder builder)
+			internal static string getLocationId(Builder builder)
 			{
 				return builder.locationIdValue;
 			}
 
-			internal static NodeType hcl(Builder builder)
+			internal static NodeType getType(Builder builder)
 			{
 				return builder.typeValue;
 			}
 
-			internal static ImmutableList.Builder hcm(Builder builder)
+			internal static ImmutableList.Builder getOpeningHours(Builder builder)
 			{
 				return builder.openingHoursValue;
 			}
 
-			internal static Duration hcn(Builder builder)
+			internal static Duration getVisitDuration(Builder builder)
 			{
 				return builder.visitDurationValue;
 			}
 
-			internal static ImmutableList.Builder hco(Builder builder)
+			internal static ImmutableList.Builder getConstraints(Builder builder)
 			{
 				return builder.constraintsValue;
 			}
 
-			internal static OfferedNode hcp(Builder builder)
+			internal static OfferedNode getOfferedNode(Builder builder)
 			{
 				return builder.offeredNodeValue;
 			}
 
-			internal static LoadDimension hcq(Builder builder)
+			internal static LoadDimension getLoadDimension(Builder builder)
 			{
 				return builder.loadDimensionValue;
 			}
 
-			internal static ImmutableList.Builder hcr(Builder builder)
+			internal static ImmutableList.Builder getLoad(Builder builder)
 			{
 				return builder.loadValue;
 			}
 
-			internal static ImmutableList.Builder hcs(Builder builder)
+			internal static ImmutableList.Builder getQualifications(Builder builder)
 			{
 				return builder.qualificationsValue;
 			}
 
-			internal static long? hct(Builder builder)
+			internal static long? getLockdownTime(Builder builder)
 			{
 				return builder.lockdownTimeValue;
 			}
 
-			internal static INodeDepot hcu(Builder builder)
+			internal static INodeDepot getNodeDepot(Builder builder)
 			{
 				return builder.nodeDepotValue;
 			}
 
-			internal static Duration hcv(Builder builder)
+			internal static Duration getReturnStartDuration(Builder builder)
 			{
 				return builder.returnStartDurationValue;
 			}
 
-			internal static bool hcw(Builder builder)
+			internal static bool hasFixCost(Builder builder)
 			{
 				return builder.fixCostIsSet;
 			}
 
-			internal static java.lang.Double hcx(Builder builder)
+			internal static java.lang.Double getFixCost(Builder builder)
 			{
 				return builder.fixCostValue;
 			}
 
-			internal static bool hcy(Builder builder)
+			internal static bool hasPriority(Builder builder)
 			{
 				return builder.priorityIsSet;
 			}
 
-			internal static int hcz(Builder builder)
+			internal static int getPriority(Builder builder)
 			{
 				return builder.priorityValue;
 			}
 
-			internal static bool hda(Builder builder)
+			internal static bool hasPriorityFirst(Builder builder)
 			{
 				return builder.priorityFirstIsSet;
 			}
 
-			internal static int hdb(Builder builder)
+			internal static int getPriorityFirst(Builder builder)
 			{
 				return builder.priorityFirstValue;
 			}
 
-			internal static bool hdc(Builder builder)
+			internal static bool hasPriorityLast(Builder builder)
 			{
 				return builder.priorityLastIsSet;
 			}
 
-			internal static int hdd(Builder builder)
+			internal static int getPriorityLast(Builder builder)
 			{
 				return builder.priorityLastValue;
 			}
 
-			internal static bool hde(Builder builder)
+			internal static bool hasIsStayNode(Builder builder)
 			{
 				return builder.isStayNodeIsSet;
 			}
 
-			internal static bool hdf(Builder builder)
+			internal static bool getIsStayNode(Builder builder)
 			{
 				return builder.isStayNodeValue;
 			}
 
-			internal static bool hdg(Builder builder)
+			internal static bool hasIsWorkNode(Builder builder)
 			{
 				return builder.isWorkNodeIsSet;
 			}
 
-			internal static bool hdh(Builder builder)
+			internal static bool getIsWorkNode(Builder builder)
 			{
 				return builder.isWorkNodeValue;
 			}
 
-			internal static bool hdi(Builder builder)
+			internal static bool hasIsUnassigned(Builder builder)
 			{
 				return builder.isUnassignedIsSet;
 			}
 
-			internal static bool hdj(Builder builder)
+			internal static bool getIsUnassigned(Builder builder)
 			{
 				return builder.isUnassignedValue;
 			}
 
-			internal static bool hdk(Builder builder)
+			internal static bool hasIsWaitOnEarlyArrival(Builder builder)
 			{
 				return builder.isWaitOnEarlyArrivalIsSet;
 			}
 
-			internal static bool hdl(Builder builder)
+			internal static bool getIsWaitOnEarlyArrival(Builder builder)
 			{
 				return builder.isWaitOnEarlyArrivalValue;
 			}
 
-			internal static bool hdm(Builder builder)
+			internal static bool hasIsWaitOnEarlyArrivalFirstNode(Builder builder)
 			{
 				return builder.isWaitOnEarlyArrivalFirstNodeIsSet;
 			}
 
-			internal static bool hdn(Builder builder)
+			internal static bool getIsWaitOnEarlyArrivalFirstNode(Builder builder)
 			{
 				return builder.isWaitOnEarlyArrivalFirstNodeValue;
 			}
 
-			internal static bool hdo(Builder builder)
+			internal static bool hasIsOpeningHoursIncludesDuration(Builder builder)
 			{
 				return builder.isOpeningHoursIncludesDurationIsSet;
 			}
 
-			internal static bool hdp(Builder builder)
+			internal static bool getIsOpeningHoursIncludesDuration(Builder builder)
 			{
 				return builder.isOpeningHoursIncludesDurationValue;
 			}
 
-			internal static bool hdq(Builder builder)
+			internal static bool hasIsOptional(Builder builder)
 			{
 				return builder.isOptionalIsSet;
 			}
 
-			internal static bool hdr(Builder builder)
+			internal static bool getIsOptional(Builder builder)
 			{
 				return builder.isOptionalValue;
 			}
 
-			internal static bool hds(Builder builder)
+			internal static bool hasIsCausingIdleTimeCost(Builder builder)
 			{
 				return builder.isCausingIdleTimeCostIsSet;
 			}
 
-			internal static bool hdt(Builder builder)
+			internal static bool getIsCausingIdleTimeCost(Builder builder)
 			{
 				return builder.isCausingIdleTimeCostValue;
 			}
 
-			internal static bool hdu(Builder builder)
+			internal static bool hasIsOptimizable(Builder builder)
 			{
 				return builder.isOptimizableIsSet;
 			}
 
-			internal static bool hdv(Builder builder)
+			internal static bool getIsOptimizable(Builder builder)
 			{
 				return builder.isOptimizableValue;
 			}
 
-			internal static bool hdw(Builder builder)
+			internal static bool hasNodeColor(Builder builder)
 			{
 				return builder.nodeColorIsSet;
 			}
 
-			internal static NodeColor hdx(Builder builder)
+			internal static NodeColor getNodeColor(Builder builder)
 			{
 				return builder.nodeColorValue;
 			}
 
-			internal static bool hdy(Builder builder)
+			internal static bool hasMinAutoFilterProtectedExecutions(Builder builder)
 			{
 				return builder.minAutoFilterProtectedExecutionsIsSet;
 			}
 
-			internal static int hdz(Builder builder)
+			internal static int getMinAutoFilterProtectedExecutions(Builder builder)
 			{
 				return builder.minAutoFilterProtectedExecutionsValue;
 			}
 
-			internal static bool hea(Builder builder)
+			internal static bool hasRouteDependentVisitDuration(Builder builder)
 			{
 				return builder.routeDependentVisitDurationIsSet;
 			}
 
-			internal static bool heb(Builder builder)
+			internal static bool getRouteDependentVisitDuration(Builder builder)
 			{
 				return builder.routeDependentVisitDurationValue;
 			}
 
-			internal static bool hec(Builder builder)
+			internal static bool hasMinVisitDuration(Builder builder)
 			{
 				return builder.minVisitDurationIsSet;
 			}
 
-			internal static Duration hed(Builder builder)
+			internal static Duration getMinVisitDuration(Builder builder)
 			{
 				return builder.minVisitDurationValue;
 			}
 
-			internal static bool hee(Builder builder)
+			internal static bool hasJointVisitDuration(Builder builder)
 			{
 				return builder.jointVisitDurationIsSet;
 			}
 
-			internal static Duration hef(Builder builder)
+			internal static Duration getJointVisitDuration(Builder builder)
 			{
 				return builder.jointVisitDurationValue;
 			}
@@ -886,67 +886,67 @@ namespace com.draravan.jopt.config.types
 		}
 
 
-		private readonly string gzb;
+		private readonly string idValue;
 
-		private readonly string gzc;
+		private readonly string locationIdValue;
 
-		private readonly NodeType gzd;
+		private readonly NodeType typeValue;
 
-		private readonly ImmutableList gze;
+		private readonly ImmutableList openingHoursValue;
 
-		private readonly Duration gzf;
+		private readonly Duration visitDurationValue;
 
-		private readonly ImmutableList gzg;
+		private readonly ImmutableList constraintsValue;
 
-		private readonly OfferedNode gzh;
+		private readonly OfferedNode offeredNodeValue;
 
-		private readonly LoadDimension gzi;
+		private readonly LoadDimension loadDimensionValue;
 
-		private readonly ImmutableList gzj;
+		private readonly ImmutableList loadValue;
 
-		private readonly ImmutableList gzk;
+		private readonly ImmutableList qualificationsValue;
 
-		private readonly long? gzl;
+		private readonly long? lockdownTimeValue;
 
-		private readonly java.lang.Double gzm;
+		private readonly java.lang.Double fixCostValue;
 
-		private readonly int gzn;
+		private readonly int priorityValue;
 
-		private readonly int gzo;
+		private readonly int priorityFirstValue;
 
-		private readonly int gzp;
+		private readonly int priorityLastValue;
 
-		private readonly bool gzq;
+		private readonly bool isStayNodeValue;
 
-		private readonly bool gzr;
+		private readonly bool isWorkNodeValue;
 
-		private readonly bool gzs;
+		private readonly bool isUnassignedValue;
 
-		private readonly bool gzt;
+		private readonly bool isWaitOnEarlyArrivalValue;
 
-		private readonly bool gzu;
+		private readonly bool isWaitOnEarlyArrivalFirstNodeValue;
 
-		private readonly bool gzv;
+		private readonly bool isOpeningHoursIncludesDurationValue;
 
-		private readonly bool gzw;
+		private readonly bool isOptionalValue;
 
-		private readonly bool gzx;
+		private readonly bool isCausingIdleTimeCostValue;
 
-		private readonly bool gzy;
+		private readonly bool isOptimizableValue;
 
-		private readonly NodeColor gzz;
+		private readonly NodeColor nodeColorValue;
 
-		private readonly int haa;
+		private readonly int minAutoFilterProtectedExecutionsValue;
 
-		private readonly INodeDepot hab;
+		private readonly INodeDepot nodeDepotValue;
 
-		private readonly bool hac;
+		private readonly bool routeDependentVisitDurationValue;
 
-		private readonly Duration had;
+		private readonly Duration minVisitDurationValue;
 
-		private readonly Duration hae;
+		private readonly Duration jointVisitDurationValue;
 
-		private readonly Duration haf;
+		private readonly Duration returnStartDurationValue;
 
 		// Set while the constructor runs, null afterwards.
 		private InitShim initShim;

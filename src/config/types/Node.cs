@@ -49,7 +49,7 @@ namespace com.draravan.jopt.config.types
         [JsonProperty(new object[] {(byte) 64, "Lcom/fasterxml/jackson/annotation/JsonProperty;", "value", "constraints"})]
         public override ImmutableList constraints()
         {
-            return this.gzg;
+            return this.constraintsValue;
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -62,13 +62,13 @@ namespace com.draravan.jopt.config.types
             Node.InitShim shim = this.initShim;
             return shim != null
                 ? shim.fixCost()
-                : this.gzm;
+                : this.fixCostValue;
         }
 
         [JsonProperty(new object[] {(byte) 64, "Lcom/fasterxml/jackson/annotation/JsonProperty;", "value", "id"})]
         public sealed override string id()
         {
-            return this.gzb;
+            return this.idValue;
         }
 
         // The custom value filter decides when this flag is left out of the JSON. By the filter's
@@ -86,7 +86,7 @@ namespace com.draravan.jopt.config.types
             Node.InitShim shim = this.initShim;
             return shim != null
                 ? shim.isCausingIdleTimeCost()
-                : this.gzx;
+                : this.isCausingIdleTimeCostValue;
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -101,7 +101,7 @@ namespace com.draravan.jopt.config.types
             Node.InitShim shim = this.initShim;
             return shim != null
                 ? shim.isOpeningHoursIncludesDuration()
-                : this.gzv;
+                : this.isOpeningHoursIncludesDurationValue;
         }
 
         [JsonProperty(new object[] {(byte) 64, "Lcom/fasterxml/jackson/annotation/JsonProperty;", "value", "isOptimizable"
@@ -117,7 +117,7 @@ namespace com.draravan.jopt.config.types
             Node.InitShim shim = this.initShim;
             return shim != null
                 ? shim.isOptimizable()
-                : this.gzy;
+                : this.isOptimizableValue;
         }
 
         // This flag has no value filter, so it is written whether it is true or false.
@@ -129,7 +129,7 @@ namespace com.draravan.jopt.config.types
             Node.InitShim shim = this.initShim;
             return shim != null
                 ? shim.isOptional()
-                : this.gzw;
+                : this.isOptionalValue;
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -140,7 +140,7 @@ namespace com.draravan.jopt.config.types
             Node.InitShim shim = this.initShim;
             return shim != null
                 ? shim.isStayNode()
-                : this.gzq;
+                : this.isStayNodeValue;
         }
 
         [JsonProperty(new object[] {(byte) 64, "Lcom/fasterxml/jackson/annotation/JsonProperty;", "value", "isUnassigned"
@@ -151,7 +151,7 @@ namespace com.draravan.jopt.config.types
             Node.InitShim shim = this.initShim;
             return shim != null
                 ? shim.isUnassigned()
-                : this.gzs;
+                : this.isUnassignedValue;
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -167,7 +167,7 @@ namespace com.draravan.jopt.config.types
             Node.InitShim shim = this.initShim;
             return shim != null
                 ? shim.isWaitOnEarlyArrival()
-                : this.gzt;
+                : this.isWaitOnEarlyArrivalValue;
         }
 
         // This filter is the false-default variant. It differs from the neighbouring flags, so the
@@ -185,7 +185,7 @@ namespace com.draravan.jopt.config.types
             Node.InitShim shim = this.initShim;
             return shim != null
                 ? shim.isWaitOnEarlyArrivalFirstNode()
-                : this.gzu;
+                : this.isWaitOnEarlyArrivalFirstNodeValue;
         }
 
         [JsonProperty(new object[] {(byte) 64, "Lcom/fasterxml/jackson/annotation/JsonProperty;", "value", "isWorkNode"
@@ -201,7 +201,7 @@ namespace com.draravan.jopt.config.types
             Node.InitShim shim = this.initShim;
             return shim != null
                 ? shim.isWorkNode()
-                : this.gzr;
+                : this.isWorkNodeValue;
         }
 
         // The duration is written in string form. The custom filter drops it when it matches the
@@ -222,7 +222,7 @@ namespace com.draravan.jopt.config.types
             Node.InitShim shim = this.initShim;
             return shim != null
                 ? shim.jointVisitDuration()
-                : this.hae;
+                : this.jointVisitDurationValue;
         }
 
         // Load values keep the order in which they were added. Nothing here checks their count
@@ -232,7 +232,7 @@ namespace com.draravan.jopt.config.types
         [SignatureAttribute("()Lcom/google/common/collect/ImmutableList<Ljava/lang/Double;>;")]
         public override ImmutableList load()
         {
-            return this.gzj;
+            return this.loadValue;
         }
 
         // The stored reference may be null. It is wrapped on each call, so an unset value shows up
@@ -243,7 +243,7 @@ namespace com.draravan.jopt.config.types
         })]
         public sealed override java.util.Optional loadDimension()
         {
-            return java.util.Optional.ofNullable((object) this.gzi);
+            return java.util.Optional.ofNullable((object) this.loadDimensionValue);
         }
 
         [Signature("()Ljava/util/Optional<Ljava/lang/String;>;")]
@@ -252,7 +252,7 @@ namespace com.draravan.jopt.config.types
         [MethodImpl(MethodImplOptions.NoInlining)]
         public sealed override java.util.Optional locationId()
         {
-            return java.util.Optional.ofNullable((object) this.gzc);
+            return java.util.Optional.ofNullable((object) this.locationIdValue);
         }
 
         [JsonProperty(new object[] {(byte) 64, "Lcom/fasterxml/jackson/annotation/JsonProperty;", "value", "lockdownTime"
@@ -261,7 +261,7 @@ namespace com.draravan.jopt.config.types
         [Signature("()Ljava/util/Optional<Ljava/lang/Long;>;")]
         public sealed override java.util.Optional lockdownTime()
         {
-            return java.util.Optional.ofNullable((object) this.gzl);
+            return java.util.Optional.ofNullable((object) this.lockdownTimeValue);
         }
 
         // This is a plain int with no JsonInclude filter, so it is always written, even when it
@@ -274,7 +274,7 @@ namespace com.draravan.jopt.config.types
             Node.InitShim shim = this.initShim;
             return shim != null
                 ? shim.minAutoFilterProtectedExecutions()
-                : this.haa;
+                : this.minAutoFilterProtectedExecutionsValue;
         }
 
         // The filter here is tied to a two-second default, not zero. The getter's default and this
@@ -296,7 +296,7 @@ namespace com.draravan.jopt.config.types
             Node.InitShim shim = this.initShim;
             return shim != null
                 ? shim.minVisitDuration()
-                : this.had;
+                : this.minVisitDurationValue;
         }
 
         // The colour is dropped from the JSON by its own custom filter when it equals the default
@@ -314,7 +314,7 @@ namespace com.draravan.jopt.config.types
             Node.InitShim shim = this.initShim;
             return shim != null
                 ? shim.nodeColor()
-                : this.gzz;
+                : this.nodeColorValue;
         }
 
         [JsonProperty(new object[] {(byte) 64, "Lcom/fasterxml/jackson/annotation/JsonProperty;", "value", "nodeDepot"
@@ -323,7 +323,7 @@ namespace com.draravan.jopt.config.types
         [MethodImpl(MethodImplOptions.NoInlining)]
         public sealed override java.util.Optional nodeDepot()
         {
-            return java.util.Optional.ofNullable((object) this.hab);
+            return java.util.Optional.ofNullable((object) this.nodeDepotValue);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -332,7 +332,7 @@ namespace com.draravan.jopt.config.types
         [Signature("()Ljava/util/Optional<Lcom/draravan/jopt/config/types/OfferedNode;>;")]
         public sealed override java.util.Optional offeredNode()
         {
-            return java.util.Optional.ofNullable((object) this.gzh);
+            return java.util.Optional.ofNullable((object) this.offeredNodeValue);
         }
 
         [SignatureAttribute("()Lcom/google/common/collect/ImmutableList<Lcom/draravan/jopt/config/types/OpeningHours;>;")]
@@ -340,7 +340,7 @@ namespace com.draravan.jopt.config.types
         })]
         public override ImmutableList openingHours()
         {
-            return this.gze;
+            return this.openingHoursValue;
         }
 
         // The three priorities are defaulted separately through the shim, and none is derived from
@@ -353,7 +353,7 @@ namespace com.draravan.jopt.config.types
             Node.InitShim shim = this.initShim;
             return shim != null
                 ? shim.priority()
-                : this.gzn;
+                : this.priorityValue;
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -364,7 +364,7 @@ namespace com.draravan.jopt.config.types
             Node.InitShim shim = this.initShim;
             return shim != null
                 ? shim.priorityFirst()
-                : this.gzo;
+                : this.priorityFirstValue;
         }
 
         [JsonProperty(new object[] {(byte) 64, "Lcom/fasterxml/jackson/annotation/JsonProperty;", "value", "priorityLast"
@@ -375,7 +375,7 @@ namespace com.draravan.jopt.config.types
             Node.InitShim shim = this.initShim;
             return shim != null
                 ? shim.priorityLast()
-                : this.gzp;
+                : this.priorityLastValue;
         }
 
         [SignatureAttribute("()Lcom/google/common/collect/ImmutableList<Lcom/draravan/jopt/config/types/Qualification;>;"
@@ -384,7 +384,7 @@ namespace com.draravan.jopt.config.types
         })]
         public override ImmutableList qualifications()
         {
-            return this.gzk;
+            return this.qualificationsValue;
         }
 
         // The duration is written as a string when present. An empty Optional is written by
@@ -398,7 +398,7 @@ namespace com.draravan.jopt.config.types
         [MethodImpl(MethodImplOptions.NoInlining)]
         public sealed override java.util.Optional returnStartDuration()
         {
-            return java.util.Optional.ofNullable((object) this.haf);
+            return java.util.Optional.ofNullable((object) this.returnStartDurationValue);
         }
 
         // This uses the false-default filter, so the field appears in the JSON only when it is
@@ -416,7 +416,7 @@ namespace com.draravan.jopt.config.types
             Node.InitShim shim = this.initShim;
             return shim != null
                 ? shim.routeDependentVisitDuration()
-                : this.hac;
+                : this.routeDependentVisitDurationValue;
         }
 
         // Type and visit duration are neither defaulted nor filtered. They are always written as
@@ -425,7 +425,7 @@ namespace com.draravan.jopt.config.types
         })]
         public sealed override NodeType type()
         {
-            return this.gzd;
+            return this.typeValue;
         }
 
         [JsonProperty(new object[] {(byte) 64, "Lcom/fasterxml/jackson/annotation/JsonProperty;", "value", "visitDuration"
@@ -435,7 +435,7 @@ namespace com.draravan.jopt.config.types
             new object[] {(byte) 101, "Lcom/fasterxml/jackson/annotation/JsonFormat+Shape, jopt/core-7/4/9-rc4-SNAPSHOT-with-dep-pg-legacy, Version=0/0/0/0, Culture=neutral, PublicKeyToken=null;", "STRING"}})]
         public sealed override java.time.Duration visitDuration()
         {
-            return this.gzf;
+            return this.visitDurationValue;
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -452,82 +452,82 @@ namespace com.draravan.jopt.config.types
             // Identity, kind, location, visit duration and the optional references are copied as
             // given, with no defaulting. Their presence checks belong to the staged builder and to
             // validate.
-            this.gzb = Node.Builder.hcj(builder);
-            this.gzc = Node.Builder.hck(builder);
-            this.gzd = Node.Builder.hcl(builder);
+            this.idValue = Node.Builder.getId(builder);
+            this.locationIdValue = Node.Builder.getLocationId(builder);
+            this.typeValue = Node.Builder.getType(builder);
             // Each list builder is frozen here, so later changes to the builder cannot reach this
             // node, and every list accessor returns an immutable list.
-            this.gze = Node.Builder.hcm(builder).build();
-            this.gzf = Node.Builder.hcn(builder);
-            this.gzg = Node.Builder.hco(builder).build();
-            this.gzh = Node.Builder.hcp(builder);
-            this.gzi = Node.Builder.hcq(builder);
-            this.gzj = Node.Builder.hcr(builder).build();
-            this.gzk = Node.Builder.hcs(builder).build();
-            this.gzl = Node.Builder.hct(builder);
-            this.hab = Node.Builder.hcu(builder);
-            this.haf = Node.Builder.hcv(builder);
+            this.openingHoursValue = Node.Builder.getOpeningHours(builder).build();
+            this.visitDurationValue = Node.Builder.getVisitDuration(builder);
+            this.constraintsValue = Node.Builder.getConstraints(builder).build();
+            this.offeredNodeValue = Node.Builder.getOfferedNode(builder);
+            this.loadDimensionValue = Node.Builder.getLoadDimension(builder);
+            this.loadValue = Node.Builder.getLoad(builder).build();
+            this.qualificationsValue = Node.Builder.getQualifications(builder).build();
+            this.lockdownTimeValue = Node.Builder.getLockdownTime(builder);
+            this.nodeDepotValue = Node.Builder.getNodeDepot(builder);
+            this.returnStartDurationValue = Node.Builder.getReturnStartDuration(builder);
             // Each builder value comes as a pair: the first call says whether the value was set
             // explicitly, the second returns it. Only explicitly set values are pushed into the
             // shim. Anything left unset is filled by the shim's own default the first time it is
             // read below.
-            if (Node.Builder.hcw(builder))
-                this.initShim.fixCost(Node.Builder.hcx(builder));
-            if (Node.Builder.hcy(builder))
-                this.initShim.priority(Node.Builder.hcz(builder));
-            if (Node.Builder.hda(builder))
-                this.initShim.priorityFirst(Node.Builder.hdb(builder));
-            if (Node.Builder.hdc(builder))
-                this.initShim.priorityLast(Node.Builder.hdd(builder));
-            if (Node.Builder.hde(builder))
-                this.initShim.isStayNode(Node.Builder.hdf(builder));
-            if (Node.Builder.hdg(builder))
-                this.initShim.isWorkNode(Node.Builder.hdh(builder));
-            if (Node.Builder.hdi(builder))
-                this.initShim.isUnassigned(Node.Builder.hdj(builder));
-            if (Node.Builder.hdk(builder))
-                this.initShim.isWaitOnEarlyArrival(Node.Builder.hdl(builder));
-            if (Node.Builder.hdm(builder))
-                this.initShim.isWaitOnEarlyArrivalFirstNode(Node.Builder.hdn(builder));
-            if (Node.Builder.hdo(builder))
-                this.initShim.isOpeningHoursIncludesDuration(Node.Builder.hdp(builder));
-            if (Node.Builder.hdq(builder))
-                this.initShim.isOptional(Node.Builder.hdr(builder));
-            if (Node.Builder.hds(builder))
-                this.initShim.isCausingIdleTimeCost(Node.Builder.hdt(builder));
-            if (Node.Builder.hdu(builder))
-                this.initShim.isOptimizable(Node.Builder.hdv(builder));
-            if (Node.Builder.hdw(builder))
-                this.initShim.nodeColor(Node.Builder.hdx(builder));
-            if (Node.Builder.hdy(builder))
-                this.initShim.minAutoFilterProtectedExecutions(Node.Builder.hdz(builder));
-            if (Node.Builder.hea(builder))
-                this.initShim.routeDependentVisitDuration(Node.Builder.heb(builder));
-            if (Node.Builder.hec(builder))
-                this.initShim.minVisitDuration(Node.Builder.hed(builder));
-            if (Node.Builder.hee(builder))
-                this.initShim.jointVisitDuration(Node.Builder.hef(builder));
+            if (Node.Builder.hasFixCost(builder))
+                this.initShim.fixCost(Node.Builder.getFixCost(builder));
+            if (Node.Builder.hasPriority(builder))
+                this.initShim.priority(Node.Builder.getPriority(builder));
+            if (Node.Builder.hasPriorityFirst(builder))
+                this.initShim.priorityFirst(Node.Builder.getPriorityFirst(builder));
+            if (Node.Builder.hasPriorityLast(builder))
+                this.initShim.priorityLast(Node.Builder.getPriorityLast(builder));
+            if (Node.Builder.hasIsStayNode(builder))
+                this.initShim.isStayNode(Node.Builder.getIsStayNode(builder));
+            if (Node.Builder.hasIsWorkNode(builder))
+                this.initShim.isWorkNode(Node.Builder.getIsWorkNode(builder));
+            if (Node.Builder.hasIsUnassigned(builder))
+                this.initShim.isUnassigned(Node.Builder.getIsUnassigned(builder));
+            if (Node.Builder.hasIsWaitOnEarlyArrival(builder))
+                this.initShim.isWaitOnEarlyArrival(Node.Builder.getIsWaitOnEarlyArrival(builder));
+            if (Node.Builder.hasIsWaitOnEarlyArrivalFirstNode(builder))
+                this.initShim.isWaitOnEarlyArrivalFirstNode(Node.Builder.getIsWaitOnEarlyArrivalFirstNode(builder));
+            if (Node.Builder.hasIsOpeningHoursIncludesDuration(builder))
+                this.initShim.isOpeningHoursIncludesDuration(Node.Builder.getIsOpeningHoursIncludesDuration(builder));
+            if (Node.Builder.hasIsOptional(builder))
+                this.initShim.isOptional(Node.Builder.getIsOptional(builder));
+            if (Node.Builder.hasIsCausingIdleTimeCost(builder))
+                this.initShim.isCausingIdleTimeCost(Node.Builder.getIsCausingIdleTimeCost(builder));
+            if (Node.Builder.hasIsOptimizable(builder))
+                this.initShim.isOptimizable(Node.Builder.getIsOptimizable(builder));
+            if (Node.Builder.hasNodeColor(builder))
+                this.initShim.nodeColor(Node.Builder.getNodeColor(builder));
+            if (Node.Builder.hasMinAutoFilterProtectedExecutions(builder))
+                this.initShim.minAutoFilterProtectedExecutions(Node.Builder.getMinAutoFilterProtectedExecutions(builder));
+            if (Node.Builder.hasRouteDependentVisitDuration(builder))
+                this.initShim.routeDependentVisitDuration(Node.Builder.getRouteDependentVisitDuration(builder));
+            if (Node.Builder.hasMinVisitDuration(builder))
+                this.initShim.minVisitDuration(Node.Builder.getMinVisitDuration(builder));
+            if (Node.Builder.hasJointVisitDuration(builder))
+                this.initShim.jointVisitDuration(Node.Builder.getJointVisitDuration(builder));
             // All explicit values are pushed before the first read. A default that depends on
             // another attribute therefore sees the builder's value, not a default. Reading any of
             // these earlier could fix a default before the values it depends on arrive.
-            this.gzm = this.initShim.fixCost();
-            this.gzn = this.initShim.priority();
-            this.gzo = this.initShim.priorityFirst();
-            this.gzp = this.initShim.priorityLast();
-            this.gzq = this.initShim.isStayNode();
-            this.gzr = this.initShim.isWorkNode();
-            this.gzs = this.initShim.isUnassigned();
-            this.gzt = this.initShim.isWaitOnEarlyArrival();
-            this.gzu = this.initShim.isWaitOnEarlyArrivalFirstNode();
-            this.gzv = this.initShim.isOpeningHoursIncludesDuration();
-            this.gzw = this.initShim.isOptional();
-            this.gzx = this.initShim.isCausingIdleTimeCost();
-            this.gzy = this.initShim.isOptimizable();
-            this.gzz = this.initShim.nodeColor();
-            this.haa = this.initShim.minAutoFilterProtectedExecutions();
-            this.hac = this.initShim.routeDependentVisitDuration();
-            this.had = this.initShim.minVisitDuration();
-            this.hae = this.initShim.jointVisitDuration();
+            this.fixCostValue = this.initShim.fixCost();
+            this.priorityValue = this.initShim.priority();
+            this.priorityFirstValue = this.initShim.priorityFirst();
+            this.priorityLastValue = this.initShim.priorityLast();
+            this.isStayNodeValue = this.initShim.isStayNode();
+            this.isWorkNodeValue = this.initShim.isWorkNode();
+            this.isUnassignedValue = this.initShim.isUnassigned();
+            this.isWaitOnEarlyArrivalValue = this.initShim.isWaitOnEarlyArrival();
+            this.isWaitOnEarlyArrivalFirstNodeValue = this.initShim.isWaitOnEarlyArrivalFirstNode();
+            this.isOpeningHoursIncludesDurationValue = this.initShim.isOpeningHoursIncludesDuration();
+            this.isOptionalValue = this.initShim.isOptional();
+            this.isCausingIdleTimeCostValue = this.initShim.isCausingIdleTimeCost();
+            this.isOptimizableValue = this.initShim.isOptimizable();
+            this.nodeColorValue = this.initShim.nodeColor();
+            this.minAutoFilterProtectedExecutionsValue = this.initShim.minAutoFilterProtectedExecutions();
+            this.routeDependentVisitDurationValue = this.initShim.routeDependentVisitDuration();
+            this.minVisitDurationValue = this.initShim.minVisitDuration();
+            this.jointVisitDurationValue = this.initShim.jointVisitDuration();
             // Clearing the shim switches every defaulted accessor over to its stored field. This
             // must come after the last read above, or that accessor would return an unassigned
             // field.
