@@ -65,7 +65,7 @@ namespace Example
             {
                 var stop = new Stop("stop-" + (i + 1));
                 state.AddElement(stop);
-                var candidate = new RouteCandidate(stop, new NodeEdgeConnector.EdgeMetrics { kij = distances[i], kik = 0.1 * i });
+                var candidate = new RouteCandidate(stop, new NodeEdgeConnector.EdgeMetrics { distance = distances[i], angle = 0.1 * i });
                 candidate.SetScore(scores[i]);
                 candidate.SetIndex(i);
                 state.CanAccept(candidate);

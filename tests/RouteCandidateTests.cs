@@ -9,7 +9,7 @@ namespace Routing.Tests
     {
         private static RouteCandidate Candidate(string id, double distance, double angle = 0, double score = 0)
         {
-            var candidate = new RouteCandidate(new Element(id), new NodeEdgeConnector.EdgeMetrics { kij = distance, kik = angle });
+            var candidate = new RouteCandidate(new Element(id), new NodeEdgeConnector.EdgeMetrics { distance = distance, angle = angle });
             candidate.SetScore(score);
             return candidate;
         }

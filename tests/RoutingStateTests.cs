@@ -19,7 +19,7 @@ namespace Routing.Tests
             return state;
         }
 
-        private static RouteCandidate Candidate(Element element) => new RouteCandidate(element, new NodeEdgeConnector.EdgeMetrics { kij = 100, kik = 0.5 });
+        private static RouteCandidate Candidate(Element element) => new RouteCandidate(element, new NodeEdgeConnector.EdgeMetrics { distance = 100, angle = 0.5 });
 
         [Fact]
         public void PlansCopiesCostsAndResets()

@@ -21,7 +21,7 @@ namespace com.draravan.jopt.framework.Planning.State
 		private IOptimizationElement element;
 
 		/// <summary>
-		/// Source of both sort keys: kij is returned as the weight and kik as the cost, so a null
+		/// Source of both sort keys: distance is returned as the weight and angle as the cost, so a null
 		/// value here makes GetWeight, GetCost and ToString throw.
 		/// </summary>
 		private NodeEdgeConnector.EdgeMetrics edgeMetrics;
@@ -76,7 +76,7 @@ namespace com.draravan.jopt.framework.Planning.State
 
 		public double GetWeight()
 		{
-			return edgeMetrics.kij;
+			return edgeMetrics.distance;
 		}
 
 		/// <summary>
@@ -107,7 +107,7 @@ namespace com.draravan.jopt.framework.Planning.State
 		private static int CompareByAngle(IScoredElement l, IScoredElement m)
 		{
 			// Despite the comparator's name, this orders by GetCost, which returns
-			// edgeMetrics.kik.
+			// edgeMetrics.angle.
 			return java.lang.Double.compare(l.GetCost(), m.GetCost());
 		}
 
@@ -157,7 +157,7 @@ namespace com.draravan.jopt.framework.Planning.State
 
 		public double GetCost()
 		{
-			return edgeMetrics.kik;
+			return edgeMetrics.angle;
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
@@ -165,11 +165,11 @@ namespace com.draravan.jopt.framework.Planning.State
 		{
 			// Calls element.getId() without a null check, so a candidate built with a null element
 			// throws here.
-			return new StringBuilder(java.lang.String.valueOf((object)element.getId())).append(" distance[m]: ").append(edgeMetrics.kij)
+			return new StringBuilder(java.lang.String.valueOf((object)element.getId())).append(" distance[m]: ").append(edgeMetrics.distance)
 				.append("\nindex: ")
 				.append(index)
 				.append("\nangle:")
-				.append(edgeMetrics.kik)
+				.append(edgeMetrics.angle)
 				.append("\ndelta:")
 				.append(score)
 				.toString();
@@ -258,7 +258,7 @@ namespace com.draravan.jopt.framework.Planning.State
 		}
 
 		/// <summary>
-		/// Orders candidates by ascending weight (kij). A non-IScoredElement argument raises
+		/// Orders candidates by ascending weight (distance). A non-IScoredElement argument raises
 		/// InvalidCastException.
 		/// </summary>
 		private sealed class DistanceComparator : Object, Comparator
@@ -322,7 +322,7 @@ namespace com.draravan.jopt.framework.Planning.State
 		}
 
 		/// <summary>
-		/// Orders candidates by ascending cost (kik) and is only reachable inside this class.
+		/// Orders candidates by ascending cost (angle) and is only reachable inside this class.
 		/// </summary>
 		private sealed class AngleComparator : Object, Comparator
 		{

@@ -4,13 +4,13 @@ namespace com.draravan.jopt.member.unit.nodeedge
     public class NodeEdgeConnector : java.lang.Object
     {
         /// <summary>
-        /// Metrics of one edge: kij is its distance in metres, kik its angle.
+        /// Metrics of one edge: its distance in metres and its angle.
         /// </summary>
         public sealed class EdgeMetrics : java.lang.Object
         {
-            public double kij;
+            public double distance;
 
-            public double kik;
+            public double angle;
         }
     }
 }
