@@ -308,7 +308,7 @@ namespace com.draravan.jopt.member.unit.relation.node2node
 		// Checks the relation for the whole entity and returns the restriction result. The cost
 		// adjustment and the property provider feed the check; the flag's meaning is left to each
 		// implementation.
-		global::com.draravan.jopt.assessment.costassessorrestriction.restrictionresult.IEntityRestrictionResult checkRelation(global::com.draravan.jopt.member.bucket.entity.IEntity entity, global::com.draravan.jopt.assessment.costadjustment.a costAdjustment, global::com.draravan.jopt.framework.inputplausibility.properties.IPropertyProvider propertyProvider, bool flag);
+		global::com.draravan.jopt.assessment.costassessorrestriction.restrictionresult.IEntityRestrictionResult checkRelation(global::com.draravan.jopt.member.bucket.entity.IEntity entity, global::com.draravan.jopt.assessment.costadjustment.CostAdjustment costAdjustment, global::com.draravan.jopt.framework.inputplausibility.properties.IPropertyProvider propertyProvider, bool flag);
 
 		global::com.draravan.jopt.member.unit.node.INode getMasterNode();
 
@@ -329,7 +329,7 @@ namespace com.draravan.jopt.member.unit.relation.node2node
 		// Checks the relation for one pair of route element details. The parameter order differs
 		// from the overload above, with the property provider before the cost adjustment, so
 		// arguments must not be swapped when switching between the two.
-		global::com.draravan.jopt.assessment.costassessorrestriction.restrictionresult.IEntityRestrictionResult checkRelation(global::com.draravan.jopt.member.bucket.entity.IEntity entity, global::com.draravan.jopt.framework.inputplausibility.properties.IPropertyProvider propertyProvider, global::com.draravan.jopt.assessment.costadjustment.a costAdjustment, global::com.draravan.jopt.member.bucket.route.controller.detail.ILogicRouteElementDetailItem firstDetailItem, global::com.draravan.jopt.member.bucket.route.controller.detail.ILogicRouteElementDetailItem secondDetailItem, bool flag);
+		global::com.draravan.jopt.assessment.costassessorrestriction.restrictionresult.IEntityRestrictionResult checkRelation(global::com.draravan.jopt.member.bucket.entity.IEntity entity, global::com.draravan.jopt.framework.inputplausibility.properties.IPropertyProvider propertyProvider, global::com.draravan.jopt.assessment.costadjustment.CostAdjustment costAdjustment, global::com.draravan.jopt.member.bucket.route.controller.detail.ILogicRouteElementDetailItem firstDetailItem, global::com.draravan.jopt.member.bucket.route.controller.detail.ILogicRouteElementDetailItem secondDetailItem, bool flag);
 
 		// When true, related nodes are filtered by this relation.
 		bool isFilterRelatedNodes();

@@ -3,7 +3,7 @@ namespace com.draravan.jopt.assessment.costadjustment
     /// <summary>
     /// Contract only: the types that use it are declared, its members are not.
     /// </summary>
-    public class a : java.lang.Object
+    public class CostAdjustment : java.lang.Object
     {
     }
 }
