@@ -18,7 +18,7 @@ namespace com.draravan.jopt.config.types
 	})]
 	[global::com.fasterxml.jackson.annotation.JsonIgnoreProperties(new object[] {
 		(byte)64, "Lcom/fasterxml/jackson/annotation/JsonIgnoreProperties;",
-		"ignoreUnknown", (object)true
+		"ignoreUnknown", true
 	})]
 	public sealed partial class Node : global::com.draravan.jopt.config.types.AbstractOptimizationConfig.AbstractNode
 	{

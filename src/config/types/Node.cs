@@ -7,7 +7,7 @@ using System.Threading;
 
 namespace com.draravan.jopt.config.types
 {
-    [SourceFile((string) null)]
+    [SourceFile(null)]
     [ConstantPool(new object[] {(ushort) 745, "Ljavax/annotation/Nullable;"})]
     [ParametersAreNonnullByDefault(new object[] {
         (byte) 64, "Ljavax/annotation/ParametersAreNonnullByDefault;"})]
@@ -40,7 +40,7 @@ namespace com.draravan.jopt.config.types
         [MethodImpl(MethodImplOptions.NoInlining)]
         public static Node.IdBuildStage builder()
         {
-            return new Node.Builder((Node.Builder) null);
+            return new Node.Builder(null);
         }
 
         // Constraints are taken straight from the frozen list, with no shim lookup. An unset list
@@ -243,7 +243,7 @@ namespace com.draravan.jopt.config.types
         })]
         public sealed override java.util.Optional loadDimension()
         {
-            return java.util.Optional.ofNullable((object) this.loadDimensionValue);
+            return java.util.Optional.ofNullable(this.loadDimensionValue);
         }
 
         [Signature("()Ljava/util/Optional<Ljava/lang/String;>;")]
@@ -252,7 +252,7 @@ namespace com.draravan.jopt.config.types
         [MethodImpl(MethodImplOptions.NoInlining)]
         public sealed override java.util.Optional locationId()
         {
-            return java.util.Optional.ofNullable((object) this.locationIdValue);
+            return java.util.Optional.ofNullable(this.locationIdValue);
         }
 
         [JsonProperty(new object[] {(byte) 64, "Lcom/fasterxml/jackson/annotation/JsonProperty;", "value", "lockdownTime"
@@ -261,7 +261,7 @@ namespace com.draravan.jopt.config.types
         [Signature("()Ljava/util/Optional<Ljava/lang/Long;>;")]
         public sealed override java.util.Optional lockdownTime()
         {
-            return java.util.Optional.ofNullable((object) this.lockdownTimeValue);
+            return java.util.Optional.ofNullable(this.lockdownTimeValue);
         }
 
         // This is a plain int with no JsonInclude filter, so it is always written, even when it
@@ -323,7 +323,7 @@ namespace com.draravan.jopt.config.types
         [MethodImpl(MethodImplOptions.NoInlining)]
         public sealed override java.util.Optional nodeDepot()
         {
-            return java.util.Optional.ofNullable((object) this.nodeDepotValue);
+            return java.util.Optional.ofNullable(this.nodeDepotValue);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -332,7 +332,7 @@ namespace com.draravan.jopt.config.types
         [Signature("()Ljava/util/Optional<Lcom/draravan/jopt/config/types/OfferedNode;>;")]
         public sealed override java.util.Optional offeredNode()
         {
-            return java.util.Optional.ofNullable((object) this.offeredNodeValue);
+            return java.util.Optional.ofNullable(this.offeredNodeValue);
         }
 
         [SignatureAttribute("()Lcom/google/common/collect/ImmutableList<Lcom/draravan/jopt/config/types/OpeningHours;>;")]
@@ -398,7 +398,7 @@ namespace com.draravan.jopt.config.types
         [MethodImpl(MethodImplOptions.NoInlining)]
         public sealed override java.util.Optional returnStartDuration()
         {
-            return java.util.Optional.ofNullable((object) this.returnStartDurationValue);
+            return java.util.Optional.ofNullable(this.returnStartDurationValue);
         }
 
         // This uses the false-default filter, so the field appears in the JSON only when it is
@@ -445,7 +445,7 @@ namespace com.draravan.jopt.config.types
             // called during construction goes through it rather than through fields that are not
             // yet assigned. This lets a default computed from another attribute see the value that
             // attribute will finally have.
-            this.initShim = new Node.InitShim(this, (Node.InitShim) null);
+            this.initShim = new Node.InitShim(this, null);
             // The barrier keeps the shim assignment from being reordered past the field writes
             // that follow.
             Thread.MemoryBarrier();
@@ -531,7 +531,7 @@ namespace com.draravan.jopt.config.types
             // Clearing the shim switches every defaulted accessor over to its stored field. This
             // must come after the last read above, or that accessor would return an unassigned
             // field.
-            this.initShim = (Node.InitShim) null;
+            this.initShim = null;
             // The barrier keeps the null write from being reordered ahead of the field
             // assignments. Without it, another thread could see no shim while the fields are still
             // unset.

@@ -165,7 +165,7 @@ namespace com.draravan.jopt.framework.Planning.State
 		{
 			// Calls element.getId() without a null check, so a candidate built with a null element
 			// throws here.
-			return new StringBuilder(java.lang.String.valueOf((object)element.getId())).append(" distance[m]: ").append(edgeMetrics.distance)
+			return new StringBuilder(java.lang.String.valueOf(element.getId())).append(" distance[m]: ").append(edgeMetrics.distance)
 				.append("\nindex: ")
 				.append(index)
 				.append("\nangle:")

@@ -104,26 +104,26 @@ namespace com.draravan.jopt.framework.Planning.State
 		[Signature("()Ljava/util/Optional<Ljava/util/Map<Lcom/draravan/jopt/member/unit/IOptimizationElement;Ljava/util/List<Lcom/draravan/jopt/member/unit/IOptimizationElement;>;>;>;")]
 		public Optional FindLinks()
 		{
-			return Optional.ofNullable((Object)elementLinks);
+			return Optional.ofNullable(elementLinks);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public void AddElement(IOptimizationElement ioe)
 		{
-			elements.add((Object)ioe);
+			elements.add(ioe);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public bool CanAccept(RouteCandidate n)
 		{
 			// Adds the candidate unless it is already held, and returns whether it was added.
-			return !candidates.contains((Object)n) && candidates.add((Object)n);
+			return !candidates.contains(n) && candidates.add(n);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public bool ContainsElement(IOptimizationElement ioe)
 		{
-			return elements.contains((Object)ioe);
+			return elements.contains(ioe);
 		}
 
 		[Signature("(Ljava/util/List<Lcom/draravan/jopt/member/unit/resource/IResource;>;)V")]
@@ -185,7 +185,7 @@ namespace com.draravan.jopt.framework.Planning.State
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public void ApplyRevision(IConnectionCandidate n)
 		{
-			revisions.add((Object)n);
+			revisions.add(n);
 		}
 
 		[Signature("()Ljava/util/List<Lcom/draravan/jopt/revision/algorithm/Selection/Connection/IConnectionCandidate;>;")]
@@ -211,7 +211,7 @@ namespace com.draravan.jopt.framework.Planning.State
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public double GetTotalCost()
 		{
-			return (alternateGrouping.a() + alternateGrouping.b()) / 44d * (double)elements.size();
+			return (alternateGrouping.a() + alternateGrouping.b()) / 44d * elements.size();
 		}
 
 		[Signature("()Ljava/util/Map<Lcom/draravan/jopt/member/unit/IOptimizationElement;Lcom/draravan/jopt/member/bucket/route/ILogicEntityRoute;>;")]

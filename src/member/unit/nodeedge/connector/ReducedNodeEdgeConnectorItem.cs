@@ -57,10 +57,10 @@ namespace com.draravan.jopt.member.unit.nodeedge.connector
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		private ReducedNodeEdgeConnectorItem(Quantity distance, Duration time, string fromElementId, string toElementId)
 		{
-			_distance = (javax.measure.Quantity)Objects.requireNonNull((object)distance, "distance");
-			_time = (java.time.Duration)Objects.requireNonNull((object)time, "time");
-			_fromElementId = (string)Objects.requireNonNull((object)fromElementId, "fromElementId");
-			_toElementId = (string)Objects.requireNonNull((object)toElementId, "toElementId");
+			_distance = (javax.measure.Quantity)Objects.requireNonNull(distance, "distance");
+			_time = (java.time.Duration)Objects.requireNonNull(time, "time");
+			_fromElementId = (string)Objects.requireNonNull(fromElementId, "fromElementId");
+			_toElementId = (string)Objects.requireNonNull(toElementId, "toElementId");
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
@@ -90,7 +90,7 @@ namespace com.draravan.jopt.member.unit.nodeedge.connector
 			{
 				return this;
 			}
-			distance = (javax.measure.Quantity)Objects.requireNonNull((object)distance, "distance");
+			distance = (javax.measure.Quantity)Objects.requireNonNull(distance, "distance");
 			return new ReducedNodeEdgeConnectorItem(distance, _time, _fromElementId, _toElementId, (byte)0);
 		}
 
@@ -101,7 +101,7 @@ namespace com.draravan.jopt.member.unit.nodeedge.connector
 			{
 				return this;
 			}
-			time = (java.time.Duration)Objects.requireNonNull((object)time, "time");
+			time = (java.time.Duration)Objects.requireNonNull(time, "time");
 			return new ReducedNodeEdgeConnectorItem(_distance, time, _fromElementId, _toElementId, (byte)0);
 		}
 
@@ -110,8 +110,8 @@ namespace com.draravan.jopt.member.unit.nodeedge.connector
 		{
 			// Null is rejected before the comparison, so the equality test never sees a null
 			// argument. Equal content returns this rather than a copy.
-			fromElementId = (string)Objects.requireNonNull((object)fromElementId, "fromElementId");
-			if (String.instancehelper_equals(_fromElementId, (object)fromElementId))
+			fromElementId = (string)Objects.requireNonNull(fromElementId, "fromElementId");
+			if (String.instancehelper_equals(_fromElementId, fromElementId))
 			{
 				return this;
 			}
@@ -121,8 +121,8 @@ namespace com.draravan.jopt.member.unit.nodeedge.connector
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		private ReducedNodeEdgeConnectorItem withToElementId(string toElementId)
 		{
-			toElementId = (string)Objects.requireNonNull((object)toElementId, "toElementId");
-			if (String.instancehelper_equals(_toElementId, (object)toElementId))
+			toElementId = (string)Objects.requireNonNull(toElementId, "toElementId");
+			if (String.instancehelper_equals(_toElementId, toElementId))
 			{
 				return this;
 			}
@@ -148,7 +148,7 @@ namespace com.draravan.jopt.member.unit.nodeedge.connector
 		{
 			// distance is compared with equals, not by reference, so equal quantities built
 			// separately count as equal. No field can be null, so these calls do not throw.
-			if (Object.instancehelper_equals(this._distance, (object)that._distance) && this._time.equals((object)that._time) && String.instancehelper_equals(this._fromElementId, (object)that._fromElementId) && String.instancehelper_equals(this._toElementId, (object)that._toElementId))
+			if (Object.instancehelper_equals(this._distance, that._distance) && this._time.equals(that._time) && String.instancehelper_equals(this._fromElementId, that._fromElementId) && String.instancehelper_equals(this._toElementId, that._toElementId))
 			{
 				return true;
 			}
@@ -158,26 +158,22 @@ namespace com.draravan.jopt.member.unit.nodeedge.connector
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public override sealed int hashCode()
 		{
-			// Hash is a djb2-style fold: each step is h*33 + fieldHash, with h = num, as num +
-			// (num << 5) is num * 33. Seeded with 5381 + 172192, so a distance hash of 0 gives
-			// 177573, and a time hash of 0 then gives 33 * 177573 = 5859909. Overflow wraps
-			// silently, which hashing allows.
-			int num = 5381 + (172192 + Object.instancehelper_hashCode((object)_distance));
-			int num2 = num;
-			int num3 = num + ((num2 << 5) + _time.hashCode());
-			num2 = num3;
-			int num4 = num3 + ((num2 << 5) + String.instancehelper_hashCode(_fromElementId));
-			num2 = num4;
-			return num4 + ((num2 << 5) + String.instancehelper_hashCode(_toElementId));
+			// Hash is a djb2-style fold: each step is h*33 + fieldHash, as h + (h << 5) is h * 33.
+			// Seeded with 5381 + 172192, so a distance hash of 0 gives 177573, and a time hash of
+			// 0 then gives 33 * 177573 = 5859909. Overflow wraps silently, which hashing allows.
+			int h = 5381 + (172192 + Object.instancehelper_hashCode(_distance));
+			h += (h << 5) + _time.hashCode();
+			h += (h << 5) + String.instancehelper_hashCode(_fromElementId);
+			return h + ((h << 5) + String.instancehelper_hashCode(_toElementId));
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public override sealed string toString()
 		{
-			return com.google.common.@base.MoreObjects.toStringHelper("ReducedNodeEdgeConnectorItem").omitNullValues().@add("distance", (object)_distance)
-				.@add("time", (object)_time)
-				.@add("fromElementId", (object)_fromElementId)
-				.@add("toElementId", (object)_toElementId)
+			return com.google.common.@base.MoreObjects.toStringHelper("ReducedNodeEdgeConnectorItem").omitNullValues().@add("distance", _distance)
+				.@add("time", _time)
+				.@add("fromElementId", _fromElementId)
+				.@add("toElementId", _toElementId)
 				.toString();
 		}
 
@@ -255,9 +251,8 @@ namespace com.draravan.jopt.member.unit.nodeedge.connector
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			internal ReducedNodeEdgeConnectorItemBuilder()
 			{
-				// 15 is InitBitDistance | InitBitTime | InitBitFromElementId | InitBitToElementId.
 				// A set bit means that attribute is still missing, so Build needs initBits == 0.
-				initBits = 15L;
+				initBits = InitBitDistance | InitBitTime | InitBitFromElementId | InitBitToElementId;
 			}
 
 			[MethodImpl(MethodImplOptions.NoInlining)]
@@ -266,7 +261,7 @@ namespace com.draravan.jopt.member.unit.nodeedge.connector
 			{
 				// Strict builder: setting the same attribute twice throws instead of overwriting.
 				check(DistanceIsSet(), "distance");
-				distance = (javax.measure.Quantity)Objects.requireNonNull((object)q, "distance");
+				distance = (javax.measure.Quantity)Objects.requireNonNull(q, "distance");
 				// The bit is cleared only after the null check passes, so a rejected value leaves
 				// the attribute marked missing.
 				initBits &= ~InitBitDistance;
@@ -279,7 +274,7 @@ namespace com.draravan.jopt.member.unit.nodeedge.connector
 			public ReducedNodeEdgeConnectorItemBuilder Time(Duration d)
 			{
 				check(TimeIsSet(), "time");
-				time = (java.time.Duration)Objects.requireNonNull((object)d, "time");
+				time = (java.time.Duration)Objects.requireNonNull(d, "time");
 				initBits &= ~InitBitTime;
 				return this;
 			}
@@ -289,7 +284,7 @@ namespace com.draravan.jopt.member.unit.nodeedge.connector
 			public ReducedNodeEdgeConnectorItemBuilder FromElementId(string str)
 			{
 				check(FromElementIdIsSet(), "fromElementId");
-				fromElementId = (string)Objects.requireNonNull((object)str, "fromElementId");
+				fromElementId = (string)Objects.requireNonNull(str, "fromElementId");
 				initBits &= ~InitBitFromElementId;
 				return this;
 			}
@@ -299,7 +294,7 @@ namespace com.draravan.jopt.member.unit.nodeedge.connector
 			public ReducedNodeEdgeConnectorItemBuilder ToElementId(string str)
 			{
 				check(ToElementIdIsSet(), "toElementId");
-				toElementId = (string)Objects.requireNonNull((object)str, "toElementId");
+				toElementId = (string)Objects.requireNonNull(str, "toElementId");
 				initBits &= ~InitBitToElementId;
 				return this;
 			}
@@ -341,21 +336,21 @@ namespace com.draravan.jopt.member.unit.nodeedge.connector
 				ArrayList arrayList = new ArrayList();
 				if (!DistanceIsSet())
 				{
-					arrayList.add((object)"distance");
+					arrayList.add("distance");
 				}
 				if (!TimeIsSet())
 				{
-					arrayList.add((object)"time");
+					arrayList.add("time");
 				}
 				if (!FromElementIdIsSet())
 				{
-					arrayList.add((object)"fromElementId");
+					arrayList.add("fromElementId");
 				}
 				if (!ToElementIdIsSet())
 				{
-					arrayList.add((object)"toElementId");
+					arrayList.add("toElementId");
 				}
-				return "Cannot build ReducedNodeEdgeConnectorItem, some of required attributes are not set " + String.valueOf((object)arrayList);
+				return "Cannot build ReducedNodeEdgeConnectorItem, some of required attributes are not set " + String.valueOf(arrayList);
 			}
 
 			[MethodImpl(MethodImplOptions.NoInlining)]
@@ -376,8 +371,7 @@ namespace com.draravan.jopt.member.unit.nodeedge.connector
 			{
 				if (initBits != 0L)
 				{
-					string text = FormatRequiredAttributesMessage();
-					throw new IllegalStateException(text);
+					throw new IllegalStateException(FormatRequiredAttributesMessage());
 				}
 			}
 
