@@ -384,21 +384,21 @@ namespace com.draravan.jopt.member.unit.nodeedge.connector
 
 			[EditorBrowsable(EditorBrowsableState.Never)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			public IBuildStep WithFromElementId(string elementId)
+			public IBuildStep WithToElementId(string elementId)
 			{
 				return ToElementId(elementId);
 			}
 
 			[EditorBrowsable(EditorBrowsableState.Never)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			public IFromElementStep WithFromElementId(Duration d)
+			public IFromElementStep WithTime(Duration d)
 			{
 				return Time(d);
 			}
 
 			[EditorBrowsable(EditorBrowsableState.Never)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			public IToElementStep WithToElementId(string elementId)
+			public IToElementStep WithFromElementId(string elementId)
 			{
 				return FromElementId(elementId);
 			}
@@ -489,17 +489,17 @@ namespace com.draravan.jopt.member.unit.nodeedge.connector
 
 		public interface IFromElementStep
 		{
-			IToElementStep WithToElementId(string elementId);
+			IToElementStep WithFromElementId(string elementId);
 		}
 
 		public interface ITimeStep
 		{
-			IFromElementStep WithFromElementId(Duration d);
+			IFromElementStep WithTime(Duration d);
 		}
 
 		public interface IToElementStep
 		{
-			IBuildStep WithFromElementId(string elementId);
+			IBuildStep WithToElementId(string elementId);
 		}
 	}
 }
