@@ -1,7 +1,7 @@
 namespace com.draravan.jopt.framework.Adapters
 {
     /// <summary>
-    /// Contract only: the types that use it are declared, its members are not.
+    /// Named by the contracts in this library; its members belong to the rest of the optimiser.
     /// </summary>
     public class ConvertedOptimization : java.lang.Object
     {

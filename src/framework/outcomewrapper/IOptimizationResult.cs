@@ -1,7 +1,7 @@
 namespace com.draravan.jopt.framework.outcomewrapper
 {
     /// <summary>
-    /// Contract only: the types that use it are declared, its members are not.
+    /// Named by the contracts in this library; its members belong to the rest of the optimiser.
     /// </summary>
     public interface IOptimizationResult
     {
