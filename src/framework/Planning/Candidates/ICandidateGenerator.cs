@@ -20,6 +20,6 @@ namespace com.draravan.jopt.framework.Planning.Candidates
         /// <summary>
         /// Sets the planning context the generator works in.
         /// </summary>
-        void SetContext(global::com.draravan.jopt.framework.Planning.Context.IPlanningContext p0);
+        void SetContext(global::com.draravan.jopt.framework.Planning.Context.IPlanningContext context);
     }
 }

@@ -10,27 +10,27 @@ namespace com.draravan.jopt.framework.Planning.State
         /// <summary>
         /// Applies a resource usage to this state.
         /// </summary>
-        void ApplyUsage(global::com.draravan.jopt.framework.Planning.State.Resources.IResourceUsage p0);
+        void ApplyUsage(global::com.draravan.jopt.framework.Planning.State.Resources.IResourceUsage usage);
 
         /// <summary>
         /// ApplyGrouping, AssignGrouping and RemoveGrouping all take a RouteLimits. Alongside the
         /// current grouping, the state also exposes a previous and an alternate grouping.
         /// </summary>
-        void ApplyGrouping(global::com.draravan.jopt.framework.Planning.Grouping.RouteLimits p0);
+        void ApplyGrouping(global::com.draravan.jopt.framework.Planning.Grouping.RouteLimits limits);
 
         [global::IKVM.Attributes.Signature("(Ljava/util/List<Lcom/draravan/jopt/member/unit/resource/IResource;>;)V")]
-        void AddResources(global::java.util.List l);
+        void AddResources(global::java.util.List resources);
 
-        void SetFeasible(bool b);
+        void SetFeasible(bool feasible);
 
-        void RemoveGrouping(global::com.draravan.jopt.framework.Planning.Grouping.RouteLimits p0);
+        void RemoveGrouping(global::com.draravan.jopt.framework.Planning.Grouping.RouteLimits limits);
 
         /// <summary>
         /// Checks whether the element is part of this state.
         /// </summary>
         bool ContainsElement(global::com.draravan.jopt.member.unit.IOptimizationElement ioe);
 
-        void AssignGrouping(global::com.draravan.jopt.framework.Planning.Grouping.RouteLimits p0);
+        void AssignGrouping(global::com.draravan.jopt.framework.Planning.Grouping.RouteLimits limits);
 
         [global::IKVM.Attributes.Signature("()Ljava/util/List<Lcom/draravan/jopt/member/unit/resource/IResource;>;")]
         global::java.util.List GetResources();
@@ -50,7 +50,7 @@ namespace com.draravan.jopt.framework.Planning.State
         /// <summary>
         /// Tells whether the candidate may be added to this state.
         /// </summary>
-        bool CanAccept(global::com.draravan.jopt.framework.Planning.State.RouteCandidate p0);
+        bool CanAccept(global::com.draravan.jopt.framework.Planning.State.RouteCandidate candidate);
 
         /// <summary>
         /// Puts the state back to its starting condition.
@@ -64,7 +64,7 @@ namespace com.draravan.jopt.framework.Planning.State
         /// <summary>
         /// Applies a connection candidate as a revision of the state.
         /// </summary>
-        void ApplyRevision(global::com.draravan.jopt.revision.algorithm.Selection.Connection.IConnectionCandidate p0);
+        void ApplyRevision(global::com.draravan.jopt.revision.algorithm.Selection.Connection.IConnectionCandidate revision);
 
         [global::IKVM.Attributes.Signature("()Ljava/util/List<Lcom/draravan/jopt/revision/algorithm/a/a/c/c;>;")]
         global::java.util.List GetRevisions();
@@ -85,7 +85,7 @@ namespace com.draravan.jopt.framework.Planning.State
         /// Each element maps to a list of elements linked to it.
         /// </summary>
         [global::IKVM.Attributes.Signature("(Ljava/util/Map<Lcom/draravan/jopt/member/unit/IOptimizationElement;Ljava/util/List<Lcom/draravan/jopt/member/unit/IOptimizationElement;>;>;)V")]
-        void SetElementLinks(global::java.util.Map m);
+        void SetElementLinks(global::java.util.Map links);
 
         /// <summary>
         /// Returns an Optional that is empty when there are no links.

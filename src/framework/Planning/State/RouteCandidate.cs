@@ -94,28 +94,27 @@ namespace com.draravan.jopt.framework.Planning.State
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		[Modifiers(Modifiers.Private | Modifiers.Static | Modifiers.Synthetic)]
-		private static int CompareByDistance(IScoredElement l, IScoredElement m)
+		private static int CompareByDistance(IScoredElement first, IScoredElement second)
 		{
 			// Double.compare gives a total order, so NaN sorts after every number and -0.0 before
 			// 0.0, which keeps list sorts consistent where a plain subtraction or less-than test
 			// would not.
-			return java.lang.Double.compare(l.GetWeight(), m.GetWeight());
+			return java.lang.Double.compare(first.GetWeight(), second.GetWeight());
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		[Modifiers(Modifiers.Private | Modifiers.Static | Modifiers.Synthetic)]
-		private static int CompareByAngle(IScoredElement l, IScoredElement m)
+		private static int CompareByAngle(IScoredElement first, IScoredElement second)
 		{
-			// Despite the comparator's name, this orders by GetCost, which returns
-			// edgeMetrics.angle.
-			return java.lang.Double.compare(l.GetCost(), m.GetCost());
+			// Orders by GetCost, which returns edgeMetrics.angle.
+			return java.lang.Double.compare(first.GetCost(), second.GetCost());
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		[Modifiers(Modifiers.Private | Modifiers.Static | Modifiers.Synthetic)]
-		private static int CompareByDelta(IScoredElement l, IScoredElement m)
+		private static int CompareByDelta(IScoredElement first, IScoredElement second)
 		{
-			return java.lang.Double.compare(l.GetScore(), m.GetScore());
+			return java.lang.Double.compare(first.GetScore(), second.GetScore());
 		}
 
 		/// <summary>
@@ -267,27 +266,27 @@ namespace com.draravan.jopt.framework.Planning.State
 			{
 			}
 
-			public int compare(object l, object m)
+			public int compare(object first, object second)
 			{
-				return CompareByDistance((IScoredElement)l, (IScoredElement)m);
+				return CompareByDistance((IScoredElement)first, (IScoredElement)second);
 			}
 
 			/// <summary>
 			/// Defers to reference equality, so two instances are equal only when they are the same
 			/// object.
 			/// </summary>
-			public bool equals(object l)
+			public bool equals(object obj)
 			{
-				return Equals(l);
+				return Equals(obj);
 			}
 
 			/// <summary>
 			/// The composing members defer to the default methods of the Java Comparator interface,
 			/// because this class does not inherit them.
 			/// </summary>
-			public Comparator thenComparing(Comparator l)
+			public Comparator thenComparing(Comparator other)
 			{
-				return Comparator.__DefaultMethods.thenComparing(this, l);
+				return Comparator.__DefaultMethods.thenComparing(this, other);
 			}
 
 			public Comparator reversed()
@@ -295,29 +294,29 @@ namespace com.draravan.jopt.framework.Planning.State
 				return Comparator.__DefaultMethods.reversed(this);
 			}
 
-			public Comparator thenComparing(Function l, Comparator m)
+			public Comparator thenComparing(Function keyExtractor, Comparator keyComparator)
 			{
-				return Comparator.__DefaultMethods.thenComparing(this, l, m);
+				return Comparator.__DefaultMethods.thenComparing(this, keyExtractor, keyComparator);
 			}
 
-			public Comparator thenComparing(Function l)
+			public Comparator thenComparing(Function keyExtractor)
 			{
-				return Comparator.__DefaultMethods.thenComparing(this, l);
+				return Comparator.__DefaultMethods.thenComparing(this, keyExtractor);
 			}
 
-			public Comparator thenComparingInt(ToIntFunction l)
+			public Comparator thenComparingInt(ToIntFunction keyExtractor)
 			{
-				return Comparator.__DefaultMethods.thenComparingInt(this, l);
+				return Comparator.__DefaultMethods.thenComparingInt(this, keyExtractor);
 			}
 
-			public Comparator thenComparingLong(ToLongFunction l)
+			public Comparator thenComparingLong(ToLongFunction keyExtractor)
 			{
-				return Comparator.__DefaultMethods.thenComparingLong(this, l);
+				return Comparator.__DefaultMethods.thenComparingLong(this, keyExtractor);
 			}
 
-			public Comparator thenComparingDouble(ToDoubleFunction l)
+			public Comparator thenComparingDouble(ToDoubleFunction keyExtractor)
 			{
-				return Comparator.__DefaultMethods.thenComparingDouble(this, l);
+				return Comparator.__DefaultMethods.thenComparingDouble(this, keyExtractor);
 			}
 		}
 
@@ -330,19 +329,19 @@ namespace com.draravan.jopt.framework.Planning.State
 			{
 			}
 
-			public int compare(object l, object m)
+			public int compare(object first, object second)
 			{
-				return CompareByAngle((IScoredElement)l, (IScoredElement)m);
+				return CompareByAngle((IScoredElement)first, (IScoredElement)second);
 			}
 
-			public bool equals(object l)
+			public bool equals(object obj)
 			{
-				return Equals(l);
+				return Equals(obj);
 			}
 
-			public Comparator thenComparing(Comparator l)
+			public Comparator thenComparing(Comparator other)
 			{
-				return Comparator.__DefaultMethods.thenComparing(this, l);
+				return Comparator.__DefaultMethods.thenComparing(this, other);
 			}
 
 			public Comparator reversed()
@@ -350,29 +349,29 @@ namespace com.draravan.jopt.framework.Planning.State
 				return Comparator.__DefaultMethods.reversed(this);
 			}
 
-			public Comparator thenComparing(Function l, Comparator m)
+			public Comparator thenComparing(Function keyExtractor, Comparator keyComparator)
 			{
-				return Comparator.__DefaultMethods.thenComparing(this, l, m);
+				return Comparator.__DefaultMethods.thenComparing(this, keyExtractor, keyComparator);
 			}
 
-			public Comparator thenComparing(Function l)
+			public Comparator thenComparing(Function keyExtractor)
 			{
-				return Comparator.__DefaultMethods.thenComparing(this, l);
+				return Comparator.__DefaultMethods.thenComparing(this, keyExtractor);
 			}
 
-			public Comparator thenComparingInt(ToIntFunction l)
+			public Comparator thenComparingInt(ToIntFunction keyExtractor)
 			{
-				return Comparator.__DefaultMethods.thenComparingInt(this, l);
+				return Comparator.__DefaultMethods.thenComparingInt(this, keyExtractor);
 			}
 
-			public Comparator thenComparingLong(ToLongFunction l)
+			public Comparator thenComparingLong(ToLongFunction keyExtractor)
 			{
-				return Comparator.__DefaultMethods.thenComparingLong(this, l);
+				return Comparator.__DefaultMethods.thenComparingLong(this, keyExtractor);
 			}
 
-			public Comparator thenComparingDouble(ToDoubleFunction l)
+			public Comparator thenComparingDouble(ToDoubleFunction keyExtractor)
 			{
-				return Comparator.__DefaultMethods.thenComparingDouble(this, l);
+				return Comparator.__DefaultMethods.thenComparingDouble(this, keyExtractor);
 			}
 		}
 
@@ -385,19 +384,19 @@ namespace com.draravan.jopt.framework.Planning.State
 			{
 			}
 
-			public int compare(object l, object m)
+			public int compare(object first, object second)
 			{
-				return CompareByDelta((IScoredElement)l, (IScoredElement)m);
+				return CompareByDelta((IScoredElement)first, (IScoredElement)second);
 			}
 
-			public bool equals(object l)
+			public bool equals(object obj)
 			{
-				return Equals(l);
+				return Equals(obj);
 			}
 
-			public Comparator thenComparing(Comparator l)
+			public Comparator thenComparing(Comparator other)
 			{
-				return Comparator.__DefaultMethods.thenComparing(this, l);
+				return Comparator.__DefaultMethods.thenComparing(this, other);
 			}
 
 			public Comparator reversed()
@@ -405,29 +404,29 @@ namespace com.draravan.jopt.framework.Planning.State
 				return Comparator.__DefaultMethods.reversed(this);
 			}
 
-			public Comparator thenComparing(Function l, Comparator m)
+			public Comparator thenComparing(Function keyExtractor, Comparator keyComparator)
 			{
-				return Comparator.__DefaultMethods.thenComparing(this, l, m);
+				return Comparator.__DefaultMethods.thenComparing(this, keyExtractor, keyComparator);
 			}
 
-			public Comparator thenComparing(Function l)
+			public Comparator thenComparing(Function keyExtractor)
 			{
-				return Comparator.__DefaultMethods.thenComparing(this, l);
+				return Comparator.__DefaultMethods.thenComparing(this, keyExtractor);
 			}
 
-			public Comparator thenComparingInt(ToIntFunction l)
+			public Comparator thenComparingInt(ToIntFunction keyExtractor)
 			{
-				return Comparator.__DefaultMethods.thenComparingInt(this, l);
+				return Comparator.__DefaultMethods.thenComparingInt(this, keyExtractor);
 			}
 
-			public Comparator thenComparingLong(ToLongFunction l)
+			public Comparator thenComparingLong(ToLongFunction keyExtractor)
 			{
-				return Comparator.__DefaultMethods.thenComparingLong(this, l);
+				return Comparator.__DefaultMethods.thenComparingLong(this, keyExtractor);
 			}
 
-			public Comparator thenComparingDouble(ToDoubleFunction l)
+			public Comparator thenComparingDouble(ToDoubleFunction keyExtractor)
 			{
-				return Comparator.__DefaultMethods.thenComparingDouble(this, l);
+				return Comparator.__DefaultMethods.thenComparingDouble(this, keyExtractor);
 			}
 		}
 	}

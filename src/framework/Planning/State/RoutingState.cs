@@ -68,18 +68,17 @@ namespace com.draravan.jopt.framework.Planning.State
 			// Resources and the three limit slots are shared with the copy, while elements get a
 			// new list of the same references. Revisions, routes, candidates, links and the
 			// feasible flag start fresh or empty in the copy.
-			RoutingState n = new RoutingState();
-			n.resources = resources;
-			n.previousGrouping = previousGrouping;
-			n.grouping = grouping;
-			n.alternateGrouping = alternateGrouping;
+			RoutingState copy = new RoutingState();
+			copy.resources = resources;
+			copy.previousGrouping = previousGrouping;
+			copy.grouping = grouping;
+			copy.alternateGrouping = alternateGrouping;
 			// usage must be set before copying, otherwise GetLabel throws. The copy gets a new
 			// tracker labelled "-c::" plus the source label.
-			CopyTracker o = new CopyTracker(n, new StringBuilder().append("-c::").append(usage.GetLabel()).toString());
-			n.usage = o;
-			n.elements = new ArrayList();
-			n.elements.addAll((Collection)elements);
-			return n;
+			copy.usage = new CopyTracker(copy, new StringBuilder().append("-c::").append(usage.GetLabel()).toString());
+			copy.elements = new ArrayList();
+			copy.elements.addAll(elements);
+			return copy;
 		}
 
 		/// <summary>
@@ -95,9 +94,9 @@ namespace com.draravan.jopt.framework.Planning.State
 		}
 
 		[Signature("(Ljava/util/Map<Lcom/draravan/jopt/member/unit/IOptimizationElement;Ljava/util/List<Lcom/draravan/jopt/member/unit/IOptimizationElement;>;>;)V")]
-		public void SetElementLinks(Map m)
+		public void SetElementLinks(Map links)
 		{
-			elementLinks = m;
+			elementLinks = links;
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
@@ -114,10 +113,10 @@ namespace com.draravan.jopt.framework.Planning.State
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public bool CanAccept(RouteCandidate n)
+		public bool CanAccept(RouteCandidate candidate)
 		{
 			// Adds the candidate unless it is already held, and returns whether it was added.
-			return !candidates.contains(n) && candidates.add(n);
+			return !candidates.contains(candidate) && candidates.add(candidate);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
@@ -127,27 +126,27 @@ namespace com.draravan.jopt.framework.Planning.State
 		}
 
 		[Signature("(Ljava/util/List<Lcom/draravan/jopt/member/unit/resource/IResource;>;)V")]
-		public void AddResources(List l)
+		public void AddResources(List resources)
 		{
 			// Replaces the list instead of appending to it, and keeps the caller's list by
 			// reference.
-			resources = l;
+			this.resources = resources;
 		}
 
 		/// <summary>
 		/// Stores the value as previousGrouping.
 		/// </summary>
-		public void ApplyGrouping(RouteLimits n)
+		public void ApplyGrouping(RouteLimits limits)
 		{
-			previousGrouping = n;
+			previousGrouping = limits;
 		}
 
 		/// <summary>
 		/// Stores the value as grouping rather than clearing it.
 		/// </summary>
-		public void RemoveGrouping(RouteLimits n)
+		public void RemoveGrouping(RouteLimits limits)
 		{
-			grouping = n;
+			grouping = limits;
 		}
 
 		[Signature("()Ljava/util/List<Lcom/draravan/jopt/member/unit/resource/IResource;>;")]
@@ -166,9 +165,9 @@ namespace com.draravan.jopt.framework.Planning.State
 			return grouping;
 		}
 
-		public void ApplyUsage(IResourceUsage n)
+		public void ApplyUsage(IResourceUsage usage)
 		{
-			usage = n;
+			this.usage = usage;
 		}
 
 		public IResourceUsage GetUsage()
@@ -183,9 +182,9 @@ namespace com.draravan.jopt.framework.Planning.State
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public void ApplyRevision(IConnectionCandidate n)
+		public void ApplyRevision(IConnectionCandidate revision)
 		{
-			revisions.add(n);
+			revisions.add(revision);
 		}
 
 		[Signature("()Ljava/util/List<Lcom/draravan/jopt/revision/algorithm/Selection/Connection/IConnectionCandidate;>;")]
@@ -194,9 +193,9 @@ namespace com.draravan.jopt.framework.Planning.State
 			return revisions;
 		}
 
-		public void AssignGrouping(RouteLimits n)
+		public void AssignGrouping(RouteLimits limits)
 		{
-			alternateGrouping = n;
+			alternateGrouping = limits;
 		}
 
 		public RouteLimits GetAlternateGrouping()
@@ -230,11 +229,9 @@ namespace com.draravan.jopt.framework.Planning.State
 				.toString();
 		}
 
-		public void SetFeasible(bool b)
+		public void SetFeasible(bool feasible)
 		{
-			// The value goes through an int and back, which leaves it the same as b.
-			int n = (b ? 1 : 0);
-			feasible = n != 0;
+			this.feasible = feasible;
 		}
 
 		public bool IsComplete()

@@ -10,19 +10,19 @@ namespace com.draravan.jopt.framework.Planning.State.Resources
         /// Returns false when the candidate could not be assigned. The meaning of the flag in the
         /// second overload is not given by this contract.
         /// </summary>
-        bool TryAssign(global::com.draravan.jopt.assessment.costassessor.IEntityCostAssessor ieca, global::com.draravan.jopt.framework.Planning.State.RouteCandidate p1);
+        bool TryAssign(global::com.draravan.jopt.assessment.costassessor.IEntityCostAssessor ieca, global::com.draravan.jopt.framework.Planning.State.RouteCandidate candidate);
 
-        bool TryAssign(global::com.draravan.jopt.assessment.costassessor.IEntityCostAssessor ieca, global::com.draravan.jopt.framework.Planning.State.RouteCandidate p1, bool b);
+        bool TryAssign(global::com.draravan.jopt.assessment.costassessor.IEntityCostAssessor ieca, global::com.draravan.jopt.framework.Planning.State.RouteCandidate candidate, bool b);
 
         /// <summary>
         /// Gives the cost of assigning the candidate, separate from any assignment itself.
         /// </summary>
-        double GetAssignmentCost(global::com.draravan.jopt.framework.Planning.State.RouteCandidate p0);
+        double GetAssignmentCost(global::com.draravan.jopt.framework.Planning.State.RouteCandidate candidate);
 
         /// <summary>
         /// Tells whether the candidate fits this usage.
         /// </summary>
-        bool Fits(global::com.draravan.jopt.framework.Planning.State.RouteCandidate p0);
+        bool Fits(global::com.draravan.jopt.framework.Planning.State.RouteCandidate candidate);
 
         string GetLabel();
 
