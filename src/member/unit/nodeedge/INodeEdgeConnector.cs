@@ -31,7 +31,7 @@ namespace com.draravan.jopt.member.unit.nodeedge
 		// Java lists.
 		[Signature("(Ljava/util/List<Lcom/draravan/jopt/member/unit/IOptimizationElement;>;Ljava/uti" +
 		           "l/List<Ljava/lang/String;>;)Ljava/util/Set<Ljava/lang/String;>;")]
-		Set cleanUp(List l1, List l2);
+		Set cleanUp(List elements, List ids);
 
 		void putNodeConnection(INodeConnectorItem inci);
 
